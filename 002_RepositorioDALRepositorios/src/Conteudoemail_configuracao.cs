@@ -2,7 +2,6 @@ using Repositorio.DAL.Funcoes;
 using Repositorio.DAL.Repositorios.Base;
 using Repositorio.Entidades.Funcoes;
 using Repositorio.Entidades.Repositorios;
-using Repositorio.Entidades.ViewModel;
 using Repositorio.Util;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using Repositorio.DAL.Contexto;
 using Repositorio.DAL.Funcoes;
 using Repositorio.DAL.Repositorios.Base;
 using Repositorio.Entidades.Repositorios;
-using Repositorio.Utilitario;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using Framework;
 using System;
 using System.Data.Entity;
 using System.Linq;

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
-using Repositorio.Entidades.Repositorios.Base;
 using Repositorio.Entidades.Repositorios;
 using Repositorio.DAL.Repositorios.Base;
-using Repositorio.Property;
 using Repositorio.Util;
 
 namespace Repositorio.DAL.Repositorios

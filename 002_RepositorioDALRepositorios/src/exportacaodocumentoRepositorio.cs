@@ -1,9 +1,7 @@
 using System;
 using System.Data.Entity;
-using Repositorio.Entidades.Repositorios.Base;
 using Repositorio.Entidades.Repositorios;
 using Repositorio.DAL.Repositorios.Base;
-using Repositorio.Property;
 
 namespace Repositorio.DAL.Repositorios
 {

@@ -3,10 +3,8 @@ using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
 using System.Linq;
 using System.Text;
-using Repositorio.Entidades.Repositorios.Base;
 using Repositorio.Entidades.Repositorios;
 using Repositorio.DAL.Repositorios.Base;
-using Repositorio.Property;
 using System.Collections.Generic;
 
 namespace Repositorio.DAL.Repositorios

@@ -1,10 +1,8 @@
 using System;
 using System.Data.Entity;
 using System.Linq;
-using Repositorio.Entidades.Repositorios.Base;
 using Repositorio.Entidades.Repositorios;
 using Repositorio.DAL.Repositorios.Base;
-using Repositorio.Property;
 
 namespace Repositorio.DAL.Repositorios
 {

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.Text;
-using Util;
 
 namespace Repositorio.DAL.Repositorios
 {

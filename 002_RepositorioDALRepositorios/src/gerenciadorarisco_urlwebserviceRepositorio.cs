@@ -3,7 +3,6 @@ using Repositorio.Entidades.Repositorios;
 using System;
 using System.Data.Entity;
 using System.Data.SqlClient;
-using Util;
 
 namespace Repositorio.DAL.Repositorios
 {

@@ -4,7 +4,6 @@ using System;
 using System.Data.Entity;
 using System.Linq;
 using System.Text;
-using Util;
 
 namespace Repositorio.DAL.Repositorios
 {

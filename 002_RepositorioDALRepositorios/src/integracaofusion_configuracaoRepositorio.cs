@@ -6,7 +6,6 @@ using System.Data.Entity;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Text;
-using Util;
 
 namespace Repositorio.DAL.Repositorios
 {

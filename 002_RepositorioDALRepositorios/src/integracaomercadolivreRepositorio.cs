@@ -2,7 +2,6 @@ using Repositorio.DAL.Repositorios.Base;
 using Repositorio.Entidades.Repositorios;
 using System;
 using System.Data.Entity;
-using Util;
 
 namespace Repositorio.DAL.Repositorios
 {

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Repositorio.DAL.Repositorios.Base;
-using Repositorio.Entidades.Context;
 using Repositorio.Entidades.Repositorios;
-using Repositorio.Entidades.Repositorios.AuxTable;
 
 namespace Repositorio.DAL.Repositorios
 {

@@ -1,6 +1,5 @@
 using System;
 using Repositorio.DAL.Repositorios.Base;
-using Repositorio.Entidades.Context;
 using Repositorio.Entidades.Repositorios;
 
 namespace Repositorio.DAL.Repositorios

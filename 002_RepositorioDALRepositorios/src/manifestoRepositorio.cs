@@ -5,8 +5,6 @@ using System.Data.Entity.Migrations;
 using System.Data.Entity;
 using System.Linq;
 using Repositorio.DAL.Repositorios.Base;
-using Repositorio.Entidades.Context;
-using Repositorio.Entidades.Repositorios.AuxTable;
 using System.Linq.Expressions;
 using Repositorio.Entidades.Repositorios;
 using System.Text;

@@ -1,7 +1,5 @@
 using Repositorio.DAL.Repositorios.Base;
-using Repositorio.Entidades.Context;
 using Repositorio.Entidades.Repositorios;
-using Repositorio.Entidades.Repositorios.AuxTable;
 using System;
 using System.Collections.Generic;
 using System.Linq;

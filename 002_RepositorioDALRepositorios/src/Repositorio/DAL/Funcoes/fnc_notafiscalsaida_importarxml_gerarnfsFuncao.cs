@@ -1,6 +1,5 @@
 using Repositorio.DAL.Contexto;
 using Repositorio.Entidades.Funcoes;
-using Repositorio.Util.Log;
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -3,21 +3,21 @@ using System.Data.Common;
 
 namespace Repositorio.DAL.Contexto
 {
-    public class Transaction
+    public class Transacao
     {
         public BancoContexto ctx;
         public System.Data.Entity.DbContextTransaction transaction;
 
-        public Transaction()
+        public Transacao()
         {
             ctx = new BancoContexto();
         }
-        public Transaction(Action<string> pProcedureLog)
+        public Transacao(Action<string> pProcedureLog)
         {
             ctx = new BancoContexto();
             ctx.Database.Log = pProcedureLog;
         }
-        public Transaction(string ConectionString)
+        public Transacao(string ConectionString)
         {
             // Resolves the provider by invariant name "Npgsql", so that provider must be
             // registered in configuration or this throws; the connection is handed to the context
@@ -26,10 +26,15 @@ namespace Repositorio.DAL.Contexto
             dbConnection.ConnectionString = ConectionString;
             ctx = new BancoContexto(dbConnection);
         }
-        public Transaction(string ConectionString, Action<string> pProcedureLog)
+        public Transacao(string ConectionString, Action<string> pProcedureLog)
         {
             ctx = new BancoContexto(ConectionString);
             ctx.Database.Log = pProcedureLog;
+        }
+
+        public BancoContexto getContext()
+        {
+            return ctx;
         }
 
         /// <summary>
