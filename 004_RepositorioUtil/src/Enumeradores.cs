@@ -15,7 +15,8 @@ namespace Repositorio.Util {
         Envio = 0,
         EnvioIndividual = 1,
         Cancelamento = 2,
-        Inutilizacao = 3
+        Inutilizacao = 3,
+        Envelopada = 4
     }
 
     public enum Provider {

@@ -2,6 +2,7 @@ using System;
 using MimeKit;
 using System.Net;
 using System.Security.Authentication;
+using MailKit;
 using MailKit.Net.Smtp;
 using MailKit.Security;
 using System.Threading;
