@@ -532,7 +532,381 @@ namespace Repositorio.Services.MiveVo
             }
         }
 
+        /// <summary>
+        /// Stores one SQL Server position record through fnc_veiculoposicao_incluir. Every failure
+        /// is logged here and never rethrown to the caller.
+        /// </summary>
+        private void ProcessarRetornoPosicaoAutoTrac(rastreadora_configuracao rastCfg, string pCnpjCpfCodigoRastreadora, AutoTrac.AutoTrac.registroSqlServer pRegistro, Transacao pTransacao, LogIncluir plog)
+        {
+            try
+            {
+                fnc_veiculoposicao_incluirParametros parFnc = new fnc_veiculoposicao_incluirParametros();
+                parFnc.pnGrupo = rastCfg.grupo;
+                parFnc.pnEmpresa = rastCfg.empresa;
+                parFnc.pcCnpjCpfCodigoRastreadora = pCnpjCpfCodigoRastreadora;
+                parFnc.pnIdRastreadora = rastCfg.idrastreadora;
+                parFnc.pnIdContaRastreadora = rastCfg.id;
+                parFnc.pcVeiculo = pRegistro.Placa;
+                parFnc.pcNumeroAntena = pRegistro.NumeroAntena;
+                parFnc.pdDataPosicao = pRegistro.DtEvento;
+                // Ignition is 2 when the record has none, as in the other trackers.
+                parFnc.pnSituacaoIgnicao = pRegistro.SituacaoIgnicao.HasValue ? pRegistro.SituacaoIgnicao.Value : 2;
+                parFnc.pcDescricaoPosicao = pRegistro.DescricaoPosicao;
+                parFnc.pnLatitudeRastreadora = pRegistro.Latitude;
+                parFnc.pnLongitudeRastreadora = pRegistro.Longitude;
+                parFnc.pnVelocidade = pRegistro.Velocidade;
 
+                fnc_veiculoposicao_incluir ret = null;
+
+                using (fnc_veiculoposicao_incluirFuncao dalFunc = new fnc_veiculoposicao_incluirFuncao(pTransacao.getContext()))
+                {
+                    ret = dalFunc.Executar(parFnc);
+                }
+
+                if (ret.erro)
+                {
+                    plog.GravarLog(enuTipoLog.ALERTA, this.ToString() + ".ProcessarRetornoPosicaoAutoTrac", ret.mensagem, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora);
+                }
+                else
+                {
+                    plog.GravarLog(enuTipoLog.INFORMACAO, this.ToString() + ".ProcessarRetornoPosicaoAutoTrac", ret.mensagem, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora);
+                }
+            }
+            catch (Exception ex)
+            {
+                plog.GravarLog(enuTipoLog.Erro, this.ToString() + ".ProcessarRetornoPosicaoAutoTrac", null, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora, null, null, null, ex, EventoWindowsLog, EventoWindowsFonte);
+            }
+        }
+
+        /// <summary>
+        /// Processes one SQL Server macro batch: it may save the batch as XML, hands each record to
+        /// ProcessarMacro and then moves the "MAC" marker to the highest idControleImportacao.
+        /// </summary>
+        private void ProcessarRetornoMensagensAutoTrac(rastreadora_configuracao rastCfg, string pCnpjCpfCodigoRastreadora, AutoTrac.AutoTrac.RetornoAutoTracSqlServer pMacros, Transacao pTransacao, LogIncluir plog)
+        {
+            #region "Grava Retorno xml"
+
+            try
+            {
+                if (ParametroSistema.gravarRetornoRastreadora)
+                {
+                    System.Xml.XmlDocument myDoc = pMacros.Serialize();
+
+                    using (rastreadora_retornoRepositorio dalRetorno = new rastreadora_retornoRepositorio(pTransacao.getContext()))
+                    {
+                        rastreadora_retorno retorno = new rastreadora_retorno();
+                        retorno.idrastreadora = rastCfg.idrastreadora;
+                        retorno.tiporetorno = TipoRetornoRastreadora.Mensagem;
+                        retorno.idretornorastreadora = null;
+                        retorno.retornorastreadora = myDoc.InnerXml;
+                        retorno.dtinc = DateTime.Now;
+
+                        dalRetorno.Adicionar(retorno);
+                        dalRetorno.SaveAll();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                plog.GravarLog(enuTipoLog.Erro, this.ToString() + ".ProcessarRetornoMensagensAutoTrac", null, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora, null, null, null, ex, EventoWindowsLog, EventoWindowsFonte);
+            }
+            #endregion
+
+            try
+            {
+                long idMaiorMacroRecebida = 0;
+
+                // A single try wraps the loop and the marker, so an exception in one record leaves
+                // the marker where it was and the batch is read again on the next run.
+                foreach (AutoTrac.AutoTrac.registroSqlServer objMacroAutoTrac in pMacros.Registros)
+                {
+                    fnc_rastreadora_processarmensagemParametros parFnc = new fnc_rastreadora_processarmensagemParametros();
+                    parFnc.pnGrupo = rastCfg.grupo;
+                    parFnc.pnEmpresa = rastCfg.empresa;
+                    parFnc.pcCnpjCpfCodigoRastreadora = pCnpjCpfCodigoRastreadora;
+                    parFnc.pnIdRastreadora = rastCfg.idrastreadora;
+                    parFnc.pnIdContaRastreadora = rastCfg.id;
+                    parFnc.pcVeiculo = objMacroAutoTrac.Placa;
+                    parFnc.pcNumeroAntena = objMacroAutoTrac.NumeroAntena;
+                    parFnc.pcIdRegistroRastreadora = objMacroAutoTrac.IdRegistroRastreamento;
+                    parFnc.pcCodigoComandoMacro = objMacroAutoTrac.CodigoComandoMacro;
+                    // DtServidorRastreadora is the message time and DtEvento the position time.
+                    parFnc.pdDataHoraMensagem = objMacroAutoTrac.DtServidorRastreadora ?? objMacroAutoTrac.DtEvento;
+                    parFnc.pdDataHoraPosicao = objMacroAutoTrac.DtEvento;
+                    parFnc.pnLatitudeRastreadora = objMacroAutoTrac.Latitude;
+                    parFnc.pnLongitudeRastreadora = objMacroAutoTrac.Longitude;
+                    parFnc.pcDescricaoMensagem = objMacroAutoTrac.MensagemMacro;
+
+                    fnc_rastreadora_processarmensagem ret = ProcessarMacro(pTransacao, parFnc);
+
+                    if (ret.erro)
+                    {
+                        plog.GravarLog(enuTipoLog.ALERTA, this.ToString() + ".ProcessarRetornoMensagensAutoTrac", ret.mensagem, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora);
+                    }
+                    else
+                    {
+                        plog.GravarLog(enuTipoLog.INFORMACAO, this.ToString() + ".ProcessarRetornoMensagensAutoTrac", ret.mensagem, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora);
+                    }
+
+                    if (objMacroAutoTrac.idControleImportacao > idMaiorMacroRecebida)
+                    {
+                        idMaiorMacroRecebida = objMacroAutoTrac.idControleImportacao;
+                    }
+                }
+
+                // Atualiza ultimo registro integrado macro ("MAC", as read in ExecutarProcedimentoAutoTrac)
+                if (idMaiorMacroRecebida > 0)
+                {
+                    using (fnc_rastreadora_ultimoidretornarFuncao dalFunc = new fnc_rastreadora_ultimoidretornarFuncao(pTransacao.getContext()))
+                    {
+                        fnc_rastreadora_ultimoidretornar retUltimoId = dalFunc.Executar(rastCfg.grupo, rastCfg.empresa, pCnpjCpfCodigoRastreadora, rastCfg.idrastreadora, rastCfg.id, "MAC", "ENV", idMaiorMacroRecebida.ToString());
+
+                        if (retUltimoId.erro)
+                        {
+                            plog.GravarLog(enuTipoLog.Erro, this.ToString() + ".ProcessarRetornoMensagensAutoTrac", retUltimoId.mensagem, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora);
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                plog.GravarLog(enuTipoLog.Erro, this.ToString() + ".ProcessarRetornoMensagensAutoTrac", null, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora, null, null, null, ex, EventoWindowsLog, EventoWindowsFonte);
+            }
+        }
+
+        /// <summary>
+        /// Stores the position the ATIC API returned for one vehicle through
+        /// fnc_veiculoposicao_incluir. Every failure is logged here and never rethrown.
+        /// </summary>
+        private void ProcessarRetornoPosicaoAutoTracWS(string pNumeroAntena, rastreadora_configuracao rastCfg, string pCnpjCpfCodigoRastreadora, position pPosicao, Transacao pTransacao, LogIncluir plog)
+        {
+            try
+            {
+                fnc_veiculoposicao_incluirParametros parFnc = new fnc_veiculoposicao_incluirParametros();
+                parFnc.pnGrupo = rastCfg.grupo;
+                parFnc.pnEmpresa = rastCfg.empresa;
+                parFnc.pcCnpjCpfCodigoRastreadora = pCnpjCpfCodigoRastreadora;
+                parFnc.pnIdRastreadora = rastCfg.idrastreadora;
+                parFnc.pnIdContaRastreadora = rastCfg.id;
+                parFnc.pcVeiculo = null;
+                parFnc.pcNumeroAntena = pNumeroAntena;
+                parFnc.pdDataPosicao = pPosicao.PositionTime;
+                parFnc.pnSituacaoIgnicao = pPosicao.VehicleIgnition;
+                parFnc.pcDescricaoPosicao = pPosicao.Landmark;
+                parFnc.pnLatitudeRastreadora = pPosicao.Latitude;
+                parFnc.pnLongitudeRastreadora = pPosicao.Longitude;
+                parFnc.pnVelocidade = pPosicao.Velocity;
+
+                fnc_veiculoposicao_incluir ret = null;
+
+                using (fnc_veiculoposicao_incluirFuncao dalFunc = new fnc_veiculoposicao_incluirFuncao(pTransacao.getContext()))
+                {
+                    ret = dalFunc.Executar(parFnc);
+                }
+
+                if (ret.erro)
+                {
+                    plog.GravarLog(enuTipoLog.ALERTA, this.ToString() + ".ProcessarRetornoPosicaoAutoTracWS", ret.mensagem, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora);
+                }
+                else
+                {
+                    plog.GravarLog(enuTipoLog.INFORMACAO, this.ToString() + ".ProcessarRetornoPosicaoAutoTracWS", ret.mensagem, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora);
+                }
+            }
+            catch (Exception ex)
+            {
+                plog.GravarLog(enuTipoLog.Erro, this.ToString() + ".ProcessarRetornoPosicaoAutoTracWS", null, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora, null, null, null, ex, EventoWindowsLog, EventoWindowsFonte);
+            }
+        }
+
+        /// <summary>
+        /// Hands one message the ATIC API returned for a vehicle to ProcessarMacro. Every failure
+        /// is logged here and never rethrown, so the caller's loop goes on.
+        /// </summary>
+        private void ProcessarRetornoMensagemAutoTracWS(string pNumeroAntena, rastreadora_configuracao rastCfg, string pCnpjCpfCodigoRastreadora, message pMensagem, Transacao pTransacao, LogIncluir plog)
+        {
+            try
+            {
+                fnc_rastreadora_processarmensagemParametros parFnc = new fnc_rastreadora_processarmensagemParametros();
+                parFnc.pnGrupo = rastCfg.grupo;
+                parFnc.pnEmpresa = rastCfg.empresa;
+                parFnc.pcCnpjCpfCodigoRastreadora = pCnpjCpfCodigoRastreadora;
+                parFnc.pnIdRastreadora = rastCfg.idrastreadora;
+                parFnc.pnIdContaRastreadora = rastCfg.id;
+                parFnc.pcVeiculo = null;
+                parFnc.pcNumeroAntena = pNumeroAntena;
+                parFnc.pcIdRegistroRastreadora = pMensagem.ID.ToString();
+                parFnc.pcCodigoComandoMacro = pMensagem.MacroNumber.ToString();
+                parFnc.pdDataHoraMensagem = pMensagem.MessageTime;
+                // A message without its own position time takes the message time.
+                parFnc.pdDataHoraPosicao = pMensagem.PositionTime ?? pMensagem.MessageTime;
+                parFnc.pnLatitudeRastreadora = pMensagem.Latitude;
+                parFnc.pnLongitudeRastreadora = pMensagem.Longitude;
+                parFnc.pcDescricaoMensagem = pMensagem.MessageText;
+
+                fnc_rastreadora_processarmensagem ret = ProcessarMacro(pTransacao, parFnc);
+
+                if (ret.erro)
+                {
+                    plog.GravarLog(enuTipoLog.ALERTA, this.ToString() + ".ProcessarRetornoMensagemAutoTracWS", ret.mensagem, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora);
+                }
+                else
+                {
+                    plog.GravarLog(enuTipoLog.INFORMACAO, this.ToString() + ".ProcessarRetornoMensagemAutoTracWS", ret.mensagem, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora);
+                }
+            }
+            catch (Exception ex)
+            {
+                plog.GravarLog(enuTipoLog.Erro, this.ToString() + ".ProcessarRetornoMensagemAutoTracWS", null, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora, null, null, null, ex, EventoWindowsLog, EventoWindowsFonte);
+            }
+        }
+
+        /// <summary>
+        /// Reads the tracker's accounts and each account's vehicles from the ATIC API into
+        /// rastreadora_conta (codigoconta = account Number) and rastreadora_veiculo (numeroantena =
+        /// vehicle Address): new rows are added and changed integration codes updated. An account
+        /// whose vehicles cannot be read is logged and skipped; every exception is logged here.
+        /// </summary>
+        private void ImportarAtualizarDadosIntegracao(rastreadora_configuracao rastCfg, rastreadora_urlwebservice objConfigUrlWs, string pCnpjCpfCodigoRastreadora, Transacao pTransacao, LogIncluir plog)
+        {
+            try
+            {
+                AutoTracWS.AutoTracWS wsAutoTrac = new AutoTracWS.AutoTracWS();
+
+                /// executar webservice - contas
+                AutoTracWS.AutoTracWS.retornoWSAutoTrac wsContasRetorno = wsAutoTrac.BuscarContasRastreadora(pCnpjCpfCodigoRastreadora, objConfigUrlWs.urlproducao, rastCfg);
+
+                if (wsContasRetorno.erro)
+                {
+                    plog.GravarLog(enuTipoLog.Atencao, this.ToString() + ".ImportarAtualizarDadosIntegracao", wsContasRetorno.mensagem, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora);
+
+                    return;
+                }
+
+                GravarRetornoImportacaoAutoTrac(rastCfg, null, wsContasRetorno.xmlRetorno, pCnpjCpfCodigoRastreadora, pTransacao, plog);
+
+                retAccounts retAutoTracContas = new JavaScriptSerializer().Deserialize<retAccounts>(wsContasRetorno.xmlRetorno);
+
+                if (retAutoTracContas == null || retAutoTracContas.Data == null)
+                {
+                    return;
+                }
+
+                foreach (account objConta in retAutoTracContas.Data)
+                {
+                    string codigoConta = objConta.Number.ToString();
+                    string codIntegracaoConta = objConta.Code.ToString();
+                    rastreadora_conta rastCta = null;
+
+                    using (rastreadora_contaRepositorio dalRastCta = new rastreadora_contaRepositorio(pTransacao.getContext()))
+                    {
+                        rastCta = dalRastCta.Get(x => x.idrastcfg == rastCfg.id && x.codigoconta == codigoConta).FirstOrDefault();
+
+                        if (rastCta == null)
+                        {
+                            rastCta = new rastreadora_conta();
+                            rastCta.idrastcfg = rastCfg.id;
+                            rastCta.codigoconta = codigoConta;
+                            rastCta.codigointegracao = codIntegracaoConta;
+
+                            dalRastCta.Adicionar(rastCta);
+                            dalRastCta.SaveAll();
+                        }
+                        else if (rastCta.codigointegracao != codIntegracaoConta)
+                        {
+                            rastCta.codigointegracao = codIntegracaoConta;
+
+                            dalRastCta.Atualizar(rastCta, "codigointegracao");
+                            dalRastCta.SaveAll();
+                        }
+                    }
+
+                    /// executar webservice - veiculos da conta
+                    AutoTracWS.AutoTracWS.retornoWSAutoTrac wsVeiculosRetorno = wsAutoTrac.BuscarVeiculoContaRastreadora(codIntegracaoConta, pCnpjCpfCodigoRastreadora, objConfigUrlWs.urlproducao, rastCfg);
+
+                    if (wsVeiculosRetorno.erro)
+                    {
+                        plog.GravarLog(enuTipoLog.Atencao, this.ToString() + ".ImportarAtualizarDadosIntegracao", wsVeiculosRetorno.mensagem, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora);
+
+                        continue;
+                    }
+
+                    GravarRetornoImportacaoAutoTrac(rastCfg, codIntegracaoConta, wsVeiculosRetorno.xmlRetorno, pCnpjCpfCodigoRastreadora, pTransacao, plog);
+
+                    retVehicles retAutoTracVeiculos = new JavaScriptSerializer().Deserialize<retVehicles>(wsVeiculosRetorno.xmlRetorno);
+
+                    if (retAutoTracVeiculos == null || retAutoTracVeiculos.Data == null)
+                    {
+                        continue;
+                    }
+
+                    using (rastreadora_veiculoRepositorio dalRastVeic = new rastreadora_veiculoRepositorio(pTransacao.getContext()))
+                    {
+                        foreach (vehicle objVeiculo in retAutoTracVeiculos.Data)
+                        {
+                            string numeroAntena = objVeiculo.Address.ToString();
+                            string codIntegracaoVeiculo = objVeiculo.Code.ToString();
+
+                            rastreadora_veiculo rastVeic = dalRastVeic.Get(x => x.idrastcfg == rastCfg.id && x.idrastcta == rastCta.id && x.numeroantena == numeroAntena).FirstOrDefault();
+
+                            if (rastVeic == null)
+                            {
+                                rastVeic = new rastreadora_veiculo();
+                                rastVeic.idrastcfg = rastCfg.id;
+                                rastVeic.idrastcta = rastCta.id;
+                                rastVeic.numeroantena = numeroAntena;
+                                rastVeic.codigointegracao = codIntegracaoVeiculo;
+
+                                dalRastVeic.Adicionar(rastVeic);
+                                dalRastVeic.SaveAll();
+                            }
+                            else if (rastVeic.codigointegracao != codIntegracaoVeiculo)
+                            {
+                                rastVeic.codigointegracao = codIntegracaoVeiculo;
+
+                                dalRastVeic.Atualizar(rastVeic, "codigointegracao");
+                                dalRastVeic.SaveAll();
+                            }
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                plog.GravarLog(enuTipoLog.Erro, this.ToString() + ".ImportarAtualizarDadosIntegracao", null, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora, null, null, null, ex, EventoWindowsLog, EventoWindowsFonte);
+            }
+        }
+
+        /// <summary>
+        /// Saves a raw account or vehicle list reply when gravarRetornoRastreadora is set;
+        /// complemento holds the account's integration code for a vehicle list. Saving is best
+        /// effort: a failure is only logged.
+        /// </summary>
+        private void GravarRetornoImportacaoAutoTrac(rastreadora_configuracao rastCfg, string pComplemento, string pRetorno, string pCnpjCpfCodigoRastreadora, Transacao pTransacao, LogIncluir plog)
+        {
+            try
+            {
+                if (ParametroSistema.gravarRetornoRastreadora && !string.IsNullOrEmpty(pRetorno))
+                {
+                    using (rastreadora_retornoRepositorio dalRetorno = new rastreadora_retornoRepositorio(pTransacao.getContext()))
+                    {
+                        rastreadora_retorno retorno = new rastreadora_retorno();
+                        retorno.idrastreadora = rastCfg.idrastreadora;
+                        retorno.idretornorastreadora = null;
+                        retorno.complemento = pComplemento;
+                        retorno.retornorastreadora = pRetorno;
+                        retorno.dtinc = DateTime.Now;
+
+                        dalRetorno.Adicionar(retorno);
+                        dalRetorno.SaveAll();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                plog.GravarLog(enuTipoLog.Erro, this.ToString() + ".ImportarAtualizarDadosIntegracao", null, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora, null, null, null, ex, EventoWindowsLog, EventoWindowsFonte);
+            }
+        }
 
         #endregion
     }
