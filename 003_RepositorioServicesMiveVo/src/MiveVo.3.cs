@@ -540,6 +540,19 @@ namespace Repositorio.Services.MiveVo
         }
 
 
+        /// <summary>
+        /// Hands one tracker message to fnc_rastreadora_processarmensagem and returns its
+        /// erro/mensagem.
+        /// </summary>
+        private fnc_rastreadora_processarmensagem ProcessarMacro(Transacao pTransacao, fnc_rastreadora_processarmensagemParametros parFnc)
+        {
+            return pTransacao.getContext().Database.SqlQuery<fnc_rastreadora_processarmensagem>(
+                "SELECT * FROM rastreamento.fnc_rastreadora_processarmensagem({0}::integer, {1}::integer, {2}::text, {3}::integer, {4}::bigint, {5}::text, {6}::text, {7}::text, {8}::text, {9}::timestamp, {10}::timestamp, {11}::numeric, {12}::numeric, {13}::text)",
+                parFnc.pnGrupo, parFnc.pnEmpresa, parFnc.pcCnpjCpfCodigoRastreadora, parFnc.pnIdRastreadora, parFnc.pnIdContaRastreadora,
+                parFnc.pcVeiculo, parFnc.pcNumeroAntena, parFnc.pcIdRegistroRastreadora, parFnc.pcCodigoComandoMacro, parFnc.pdDataHoraMensagem,
+                parFnc.pdDataHoraPosicao, parFnc.pnLatitudeRastreadora, parFnc.pnLongitudeRastreadora, parFnc.pcDescricaoMensagem).FirstOrDefault();
+        }
+
         #endregion
 
     }
