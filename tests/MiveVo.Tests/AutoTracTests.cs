@@ -1,0 +1,156 @@
+// Jobs 3 e 4 (AutoTrac): a API ATIC de ponta a ponta pelo ExecutarProcedimento, servida pelo
+// substituto de stubs/Servicos; os ramos de validação do driver; os lotes do SQL Server da AutoTrac.
+using Npgsql;
+using Repositorio.DAL.Contexto;
+using Repositorio.DAL.Repositorios;
+using Repositorio.Services.Maintenance;
+using Repositorio.Services.Maintenance.Enums;
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using Xunit;
+using AT = Repositorio.Services.MiveVo.AutoTrac.AutoTrac;
+using Servico = Repositorio.Services.MiveVo.MiveVo;
+
+namespace MiveVo.Tests
+{
+    [Collection("Banco")]
+    public class AutoTracTests
+    {
+        const string Codigo = "AUTOTRAC-TESTE";
+        static readonly long IdAutoTrac = (long)enuRastreadora.AUTOTRAC;
+        static readonly string Url = IniciarSubstituto();
+
+        // Uma conta (Number 77, Code 101) com dois veículos; o marcador 2024-05-01 08:00:00 abre a
+        // janela de mensagens até 11:00, deixando a 7002 de fora.
+        const string Dados = @"{ 'autotrac': { 'chave': 'k', 'usuario': 'u', 'senha': 's', 'contas': [ { 'Code': 101, 'Number': 77, 'veiculos': [
+            { 'Code': 5001, 'Address': 1000001,
+              'posicoes': [ { 'PositionTime': '2024-05-01T09:45:00', 'VehicleIgnition': 1, 'Velocity': 72, 'Latitude': -23.18, 'Longitude': -46.89, 'Landmark': 'JUNDIAI' } ],
+              'mensagens': [ { 'ID': 7001, 'MessageTime': '2024-05-01T08:10:00', 'MacroNumber': 1, 'MessageText': 'INICIO' },
+                             { 'ID': 7002, 'MessageTime': '2024-05-01T12:40:00', 'MacroNumber': 9, 'MessageText': 'FIM' } ] },
+            { 'Code': 5002, 'Address': 1000002,
+              'posicoes': [ { 'PositionTime': '2024-05-01T09:00:00', 'VehicleIgnition': 0, 'Velocity': 40, 'Latitude': -25.42, 'Longitude': -49.26, 'Landmark': 'CURITIBA' } ],
+              'mensagens': [ { 'ID': 7101, 'MessageTime': '2024-05-01T09:05:00', 'MacroNumber': 1, 'MessageText': 'INICIO' } ] } ] } ] } }";
+
+        static string IniciarSubstituto()
+        {
+            var livre = new TcpListener(IPAddress.Loopback, 0);
+            livre.Start();
+            int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
+            livre.Stop();
+            string arquivo = Path.GetTempFileName();
+            File.WriteAllText(arquivo, Dados.Replace('\'', '"'));
+            new Thread(() => ServicosSubstitutos.Program.Main(new[] { arquivo, porta.ToString() })) { IsBackground = true }.Start();
+            // Espera o substituto aceitar conexões.
+            for (int i = 0; i < 100; i++)
+            {
+                try { new TcpClient("127.0.0.1", porta).Close(); break; }
+                catch (SocketException) { Thread.Sleep(100); }
+            }
+            return $"http://127.0.0.1:{porta}/autotrac";
+        }
+
+        static object Sql(string sql, params object[] valores)
+        {
+            using (var conexao = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString))
+            {
+                conexao.Open();
+                var cmd = new NpgsqlCommand(sql, conexao);
+                for (int i = 0; i < valores.Length; i++)
+                    cmd.Parameters.AddWithValue("p" + i, valores[i]);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        // Uma configuração AutoTrac válida pela API (tipo 5) e dois veículos da conta 77.
+        static void Preparar()
+        {
+            Sql(@"TRUNCATE rastreamento.rastreadora_configuracao, rastreamento.rastreadora_conta, rastreamento.rastreadora_veiculo,
+                  rastreamento.rastreadora_retorno, rastreamento.rastreadora_urlwebservice, rastreamento.rastreadora, rastreamento.rastreadora_ultimoid,
+                  public.veiculo, public.veiculo_posicao, public.ocorrenciarastreamento, public.gerenciadorarisco_configuracao,
+                  manutencao.logservico, manutencao.gerenciamentoservico_parametro");
+            Sql("INSERT INTO rastreamento.rastreadora (id, cnpjcpfcodigo) VALUES (@p0, @p1)", IdAutoTrac, Codigo);
+            Sql("INSERT INTO rastreamento.rastreadora_urlwebservice (id, idrastreadora, urlproducao) VALUES (1, @p0, @p1)", IdAutoTrac, Url);
+            Sql(@"INSERT INTO rastreamento.rastreadora_configuracao (id, grupo, empresa, idrastreadora, tiposervidorintegracao, usuario, senha,
+                  filapositronposicao, importardadosauxiliares, integrarposicaoveiculo, idultimoregistromensagem)
+                  VALUES (1, 1, 1, @p0, 5, 'u', 's', 'k', 1, 1, '2024-05-01 08:00:00')", IdAutoTrac);
+            Sql(@"INSERT INTO public.veiculo (id, placa, cnpjcpfcodigorastreador, ativoinativo, numeroantena, codigocontarastreadora, integrarposicionamentorastreadora)
+                  VALUES (1, 'ABC1D23', @p0, 1, '1000001', '77', 1), (2, 'XYZ9K87', @p0, 1, '1000002', '77', 1)", Codigo);
+            Sql(@"INSERT INTO manutencao.gerenciamentoservico_parametro (idgerenciamentoservico, nomeparametro, valorparametro)
+                  VALUES (30, 'gravarRetornoRastreadora', 'true'), (30, 'qtdRegistroAutoTracMacros', '100')");
+        }
+
+        static void Executar()
+        {
+            var servico = new Servico();
+            servico.ExecutarProcedimento();
+            servico.bNonStop = false;
+            servico.RemoveThreadLista(null);
+        }
+
+        [Fact]
+        public void ApiAtic_importa_contas_e_veiculos_grava_posicoes_mensagens_retornos_e_avanca_o_marcador()
+        {
+            Preparar();
+            Executar();
+
+            Assert.Equal("77:101", Sql("SELECT string_agg(codigoconta || ':' || codigointegracao, ',') FROM rastreamento.rastreadora_conta"));
+            Assert.Equal("1000001:5001,1000002:5002", Sql("SELECT string_agg(numeroantena || ':' || codigointegracao, ',' ORDER BY numeroantena) FROM rastreamento.rastreadora_veiculo"));
+            Assert.Equal("1000001 1 72 JUNDIAI,1000002 0 40 CURITIBA", Sql("SELECT string_agg(concat_ws(' ', numeroantena, situacaoignicao, velocidade, descricaoposicao), ',' ORDER BY numeroantena) FROM public.veiculo_posicao"));
+            Assert.Equal("7001 1 1000001,7101 1 1000002", Sql("SELECT string_agg(concat_ws(' ', idregistrorastreadora, codigocomandomacro, numeroantena), ',' ORDER BY idregistrorastreadora) FROM public.ocorrenciarastreamento"));
+            // Contas e veículos (sem tipo), duas posições (1), duas listas de mensagens (2).
+            Assert.Equal("0,0,1,1,2,2", Sql("SELECT string_agg(tiporetorno::text, ',' ORDER BY tiporetorno) FROM rastreamento.rastreadora_retorno"));
+            Assert.Equal("2024-05-01 11:00:00", Sql("SELECT idultimoregistromensagem FROM rastreamento.rastreadora_configuracao"));
+        }
+
+        [Theory]
+        [InlineData("UPDATE rastreamento.rastreadora_configuracao SET filapositronposicao = NULL", "Chave do ATIC API não definida")]
+        [InlineData("DELETE FROM rastreamento.rastreadora_urlwebservice", "Url webservice autotrac não definida")]
+        [InlineData("UPDATE rastreamento.rastreadora_configuracao SET senha = ''", "Usuário ou senha não definida")]
+        [InlineData("UPDATE rastreamento.rastreadora_configuracao SET importardadosauxiliares = 0; DELETE FROM public.veiculo WHERE id = 2", "identificar o código integração da conta")]
+        [InlineData("UPDATE rastreamento.rastreadora_configuracao SET tiposervidorintegracao = 1, nomebancodados = 'b'", "Host para acesso ao banco de dados sqlServer")]
+        [InlineData("UPDATE rastreamento.rastreadora_configuracao SET tiposervidorintegracao = 1, hostbancodados = 'h'", "nome para acesso ao banco de dados sqlServer")]
+        public void Validacao_grava_seu_log_e_nenhum_dado(string alteracao, string mensagem)
+        {
+            Preparar();
+            Sql(alteracao);
+            Executar();
+
+            Assert.Equal(1L, Sql("SELECT count(*) FROM manutencao.logservico WHERE origem LIKE '%ExecutarProcedimentoAutoTrac%' AND mensagem LIKE @p0", "%" + mensagem + "%"));
+            Assert.Equal(0L, Sql(@"SELECT (SELECT count(*) FROM public.veiculo_posicao) + (SELECT count(*) FROM public.ocorrenciarastreamento)
+                                 + (SELECT count(*) FROM rastreamento.rastreadora_retorno)"));
+        }
+
+        [Fact]
+        public void SqlServer_lotes_de_posicoes_e_macros_gravam_e_avancam_o_marcador_MAC()
+        {
+            Preparar();
+            var servico = new Servico();
+            servico.ParametroSistema.gravarRetornoRastreadora = true;
+            var transacao = new Transacao();
+            var rastCfg = new rastreadora_configuracaoRepositorio(transacao.getContext()).Find(1L);
+            var log = new LogIncluir(enuCodigoServico.SATELITE_MIVEVO, "MiveVo", "ServicoProcessarEventoVeiculo");
+            var posicoes = new AT.RetornoAutoTracSqlServer { Registros = new List<AT.registroSqlServer> {
+                new AT.registroSqlServer { NumeroAntena = "1000001", DtEvento = new DateTime(2024, 5, 1, 9, 0, 0), SituacaoIgnicao = 1, Velocidade = 50, DescricaoPosicao = "A" },
+                new AT.registroSqlServer { NumeroAntena = "1000002", DtEvento = new DateTime(2024, 5, 1, 9, 5, 0), Velocidade = 30, DescricaoPosicao = "B" } } };
+            var macros = new AT.RetornoAutoTracSqlServer { Registros = new List<AT.registroSqlServer> {
+                new AT.registroSqlServer { NumeroAntena = "1000001", DtEvento = new DateTime(2024, 5, 1, 9, 0, 0), idControleImportacao = 41, IdRegistroRastreamento = "77.1000001.5", CodigoComandoMacro = "3.1", MensagemMacro = "X" },
+                new AT.registroSqlServer { NumeroAntena = "1000002", DtEvento = new DateTime(2024, 5, 1, 9, 5, 0), idControleImportacao = 42, IdRegistroRastreamento = "77.1000002.6", CodigoComandoMacro = "3.1", MensagemMacro = "Y" } } };
+
+            foreach (var (metodo, lote) in new[] { ("ProcessarRetornoPosicoesAutoTrac", posicoes), ("ProcessarRetornoMensagensAutoTrac", macros) })
+                typeof(Servico).GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(servico, new object[] { rastCfg, Codigo, lote, transacao, log });
+            transacao.Dispose();
+
+            Assert.Equal("1000001 1 50,1000002 2 30", Sql("SELECT string_agg(concat_ws(' ', numeroantena, situacaoignicao, velocidade), ',' ORDER BY numeroantena) FROM public.veiculo_posicao"));
+            Assert.Equal("77.1000001.5,77.1000002.6", Sql("SELECT string_agg(idregistrorastreadora, ',' ORDER BY idregistrorastreadora) FROM public.ocorrenciarastreamento"));
+            Assert.Equal("1,2", Sql("SELECT string_agg(tiporetorno::text, ',' ORDER BY tiporetorno) FROM rastreamento.rastreadora_retorno"));
+            // O marcador avançado é o que ExecutarProcedimentoAutoTrac lê ("MAC"/"RET").
+            Assert.Equal("42", Sql("SELECT ultimoid FROM rastreamento.fnc_rastreadora_ultimoidretornar(1, 1, @p0, @p1, 1, 'MAC', 'RET', NULL)", Codigo, IdAutoTrac));
+        }
+    }
+}
