@@ -1,7 +1,5 @@
-using Repositorio.Entidades.MiveVo.Apisul;
 using Repositorio.Entidades.Repositorios;
 using Repositorio.Services.Maintenance;
-using Repositorio.Util.Extensions;
 using System;
 using System.Data.Entity;
 using System.IO;
@@ -10,7 +8,7 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Threading.Tasks;
 using System.Web.Script.Serialization;
-using static Repositorio.Services.Maintenance.Enums;
+using Repositorio.Services.Maintenance.Enums;
 
 namespace Repositorio.Services.MiveVo
 {
@@ -22,7 +20,7 @@ namespace Repositorio.Services.MiveVo
     {
         private static String EventoWindowsLog = "MiveVo";
         private static String EventoWindowsFonte = "ServicoProcessarEventoVeiculo";
-        private Repositorio.Services.Maintenance.LogIncluir log = new Repositorio.Services.Maintenance.LogIncluir(Repositorio.Services.Maintenance.Enums.enuCodigoServico.Obtem_Macros_SemParar_App_Zaldetra_Console, EventoWindowsLog, EventoWindowsFonte, null, false, false, false, false, false);
+        private Repositorio.Services.Maintenance.LogIncluir log = new Repositorio.Services.Maintenance.LogIncluir(Repositorio.Services.Maintenance.Enums.enuCodigoServico.Obtem_Macros_SemParar_App_Zaldetra_Console, EventoWindowsLog, EventoWindowsFonte);
         public class retornoWSApisul
         {
             public bool erro { get; set; }
@@ -151,9 +149,9 @@ namespace Repositorio.Services.MiveVo
         /// Synchronous wrapper that busy-waits on the task; the configured risk-manager user field
         /// is sent as the token header.
         /// </summary>
-        public retornoWSApisul TransmitirBIApisul200(GerenciadoraRisco_Configuracao pGrCfg, string pMetodo, DateTime? pDataInicial, DateTime? pDataFinal, string pUrlBIApisul200, string pListaNumeroSMP)
+        public retornoWSApisul TransmitirBIApisul200(GerenciadoraRisco_Configuracao pGrCfg, string pMetodo, DateTime? pDataInicial = null, DateTime? pDataFinal = null, string urlBIApisul200 = null, string pListaNumeroSMP = null)
         {
-            Task<retornoWSApisul> t = WebServiceApisulEnviar(null, pDataInicial, pDataFinal, pMetodo, pGrCfg.usuariogerenciadorarisco, pUrlBIApisul200, pListaNumeroSMP);
+            Task<retornoWSApisul> t = WebServiceApisulEnviar(null, pDataInicial, pDataFinal, pMetodo, pGrCfg.usuariogerenciadorarisco, urlBIApisul200, pListaNumeroSMP);
 
             while (!t.IsCompleted)
             {

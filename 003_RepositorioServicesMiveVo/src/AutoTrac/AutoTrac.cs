@@ -1,4 +1,3 @@
-using Repositorio.DAL.MiveVo;
 using Repositorio.Entidades.Repositorios;
 using Repositorio.Services.Maintenance;
 using Repositorio.Services.Maintenance.Enums;
@@ -28,7 +27,7 @@ namespace Repositorio.Services.MiveVo.AutoTrac
         /// This instance initializer uses the static event-log names declared below. That works
         /// because static fields are set before any instance field initializer runs.
         /// </summary>
-        private LogIncluir log = new LogIncluir(enuCodigoServico.ProcessarEventoVeiculo, EventoWindowsLog, EventoWindowsFonte, null, false, false, false, false, false);
+        private LogIncluir log = new LogIncluir(enuCodigoServico.ProcessarEventoVeiculo, EventoWindowsLog, EventoWindowsFonte);
         private static string EventoWindowsLog = "MiveVo";
         private static string EventoWindowsFonte = "ServicoProcessarEventoVeiculo";
         #endregion

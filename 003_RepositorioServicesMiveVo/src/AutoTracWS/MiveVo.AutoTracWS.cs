@@ -1,12 +1,8 @@
 using Ionic.Zip;
-using Repositorio.Dal.CustomModels;
-using Repositorio.Dal.Dao;
-using Repositorio.Dal.Models;
 using Repositorio.Entidades.Repositorios;
 using Repositorio.Services.Maintenance;
 using Repositorio.Services.Maintenance.Enums;
 using Repositorio.Util;
-using Repositorio.Util.UtilClient;
 using RestSharp;
 using System;
 using System.Diagnostics;
@@ -14,7 +10,6 @@ using System.Globalization;
 using System.Net;
 using System.Net.Http;
 using System.Threading.Tasks;
-using static Repositorio.Util.CriptoHelper;
 
 namespace Repositorio.Services.MiveVo.AutoTracWS
 {

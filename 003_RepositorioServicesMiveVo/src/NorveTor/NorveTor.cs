@@ -1,5 +1,4 @@
 using Repositorio.Services.Maintenance.Enums;
-using Repositorio.Util.Helper;
 using System;
 using System.Diagnostics;
 using System.Globalization;
@@ -18,7 +17,7 @@ namespace Repositorio.Services.MiveVo.NorveTor
     {
         private static string EventoWindowsLog = "MiveVo";
         private static string EventoWindowsFonte = "ServicoProcessarEventoVeiculo";
-        private Repositorio.Services.Maintenance.LogIncluir log = new Repositorio.Services.Maintenance.LogIncluir(Maintenance.Enums.enuCodigoServico.ProcessarEventoVeiculo, EventoWindowsLog, EventoWindowsFonte, null);
+        private Repositorio.Services.Maintenance.LogIncluir log = new Repositorio.Services.Maintenance.LogIncluir(Maintenance.Enums.enuCodigoServico.ProcessarEventoVeiculo, EventoWindowsLog, EventoWindowsFonte);
         /// <summary>
         /// Result of one call: erro marks failure, mensagem holds the reason and jsonRetorno holds
         /// the raw reply body only on success.

@@ -1,5 +1,4 @@
 using System.Net.Sockets;
-using Repositorio.Dal.Models;
 using Repositorio.Entidades.Repositorios;
 using Repositorio.Services.Maintenance;
 using Repositorio.Util;

@@ -376,7 +376,7 @@ namespace Repositorio.Services.MiveVo.Onix
         private static string EventoWindowsFonte = "ServicoProcessarEventoVeiculo";
 
         LogIncluir log = new LogIncluir(enuCodigoServico.MiveVo,
-            EventoWindowsLog, EventoWindowsFonte, null, false, false, false, false, false);
+            EventoWindowsLog, EventoWindowsFonte);
 
         /// <summary>
         /// Builds a POST text/xml request, going through the company proxy only when a proxy
@@ -483,7 +483,7 @@ namespace Repositorio.Services.MiveVo.Onix
                     }
 
                     MemoryStream stream2 = new MemoryStream();
-                    using (var zip = ZipFile.Read(data))
+                    using (var zip = ZipFile.Read(new MemoryStream(data)))
                     {
                         // Every entry is extracted into the same stream, so a zip with several
                         // files yields their contents joined together.

@@ -10,7 +10,6 @@ using Repositorio.Services.Maintenance;
 using Repositorio.Util;
 using Repositorio.DAL.Repositorios;
 using Repositorio.Entidades;
-using Repositorio.Entidades.Caracter;
 using System.Web.Script.Serialization;
 using System.Net.Http;
 using Repositorio.Services.MiveVo.Onix;
@@ -57,7 +56,7 @@ namespace Repositorio.Services.MiveVo.Raster
         private static string EventoWindowsFonte = "ServicoProcessarEventoVeiculo";
 
         private LogIncluir log = new LogIncluir(enuCodigoServico.MiveVo,
-            EventoWindowsLog, EventoWindowsFonte, null, false, false, false, false, false);
+            EventoWindowsLog, EventoWindowsFonte);
 
         /// <summary>
         /// Posts the credentials and query options as JSON and returns the raw reply body, or null

@@ -122,7 +122,7 @@ namespace Repositorio.Services.MiveVo.Sighra
                     , msgStackTrace, Environment.NewLine
                     , strConexao, Environment.NewLine
                     , strConnectionString
-                ), EventLogEntryType.Error, null);
+                ), EventLogEntryType.Error);
 
 
                 String strMsg =
@@ -183,7 +183,7 @@ namespace Repositorio.Services.MiveVo.Sighra
                     , msgInner, Environment.NewLine
                     , msgStackTrace, Environment.NewLine
                     , strConexao
-                ), EventLogEntryType.Error, null);
+                ), EventLogEntryType.Error);
 
                 String strMsg =
                     String.Format(
@@ -267,7 +267,7 @@ namespace Repositorio.Services.MiveVo.Sighra
                     , msgInner, Environment.NewLine
                     , msgStackTrace, Environment.NewLine
                     , strConexao
-                ), EventLogEntryType.Error, null);
+                ), EventLogEntryType.Error);
 
                 String strMsg =
                     String.Format(
@@ -347,7 +347,7 @@ namespace Repositorio.Services.MiveVo.Sighra
                     , msgInner, Environment.NewLine
                     , msgStackTrace, Environment.NewLine
                     , strConexao
-                ), EventLogEntryType.Error, null);
+                ), EventLogEntryType.Error);
 
                 String strMsg =
                     String.Format(
@@ -454,7 +454,7 @@ namespace Repositorio.Services.MiveVo.Sighra
                     , msgInner, Environment.NewLine
                     , msgStackTrace, Environment.NewLine
                     , strConexao
-                ), EventLogEntryType.Error, null);
+                ), EventLogEntryType.Error);
 
                 String strMsg =
                     String.Format(
@@ -534,7 +534,7 @@ namespace Repositorio.Services.MiveVo.Sighra
                             , msgInner, Environment.NewLine
                             , msgStackTrace, Environment.NewLine
                             , strConexao
-                        ), EventLogEntryType.Error, null);
+                        ), EventLogEntryType.Error);
 
                         String strMsg =
                             String.Format(
@@ -579,7 +579,7 @@ namespace Repositorio.Services.MiveVo.Sighra
                    , msgInner, Environment.NewLine
                    , msgStackTrace, Environment.NewLine
                    , strConexao
-               ), EventLogEntryType.Error, null);
+               ), EventLogEntryType.Error);
 
                 String strMsg =
                     String.Format(
@@ -696,7 +696,7 @@ namespace Repositorio.Services.MiveVo.Sighra
                             , msgInner, Environment.NewLine
                             , msgStackTrace, Environment.NewLine
                             , strConexao
-                        ), EventLogEntryType.Error, null);
+                        ), EventLogEntryType.Error);
 
                         String strMsg =
                             String.Format(
@@ -741,7 +741,7 @@ namespace Repositorio.Services.MiveVo.Sighra
                    , msgInner, Environment.NewLine
                    , msgStackTrace, Environment.NewLine
                    , strConexao
-               ), EventLogEntryType.Error, null);
+               ), EventLogEntryType.Error);
 
                 String strMsg =
                     String.Format(
@@ -888,7 +888,7 @@ namespace Repositorio.Services.MiveVo.Sighra
                             , msgInner, Environment.NewLine
                             , msgStackTrace, Environment.NewLine
                             , strConexao
-                        ), EventLogEntryType.Error, null);
+                        ), EventLogEntryType.Error);
 
                         String strMsg =
                             String.Format(
@@ -931,7 +931,7 @@ namespace Repositorio.Services.MiveVo.Sighra
                    , msgInner, Environment.NewLine
                    , msgStackTrace, Environment.NewLine
                    , strConexao
-               ), EventLogEntryType.Error, null);
+               ), EventLogEntryType.Error);
 
                 String strMsg =
                     String.Format(
@@ -1056,7 +1056,7 @@ namespace Repositorio.Services.MiveVo.Sighra
                             , msgInner, Environment.NewLine
                             , msgStackTrace, Environment.NewLine
                             , strConexao
-                        ), EventLogEntryType.Error, null);
+                        ), EventLogEntryType.Error);
 
                         String strMsg =
                             String.Format(
@@ -1099,7 +1099,7 @@ namespace Repositorio.Services.MiveVo.Sighra
                    , msgInner, Environment.NewLine
                    , msgStackTrace, Environment.NewLine
                    , strConexao
-               ), EventLogEntryType.Error, null);
+               ), EventLogEntryType.Error);
 
                 String strMsg =
                     String.Format(
