@@ -4,8 +4,8 @@ using System.Collections.Generic;
 namespace Repositorio.Entidades.MiveVo.AutoTrac
 {
     /// <summary>
-    /// Replies of the ATIC API, read with JavaScriptSerializer. Each list reply carries its items
-    /// in Data; the account and vehicle Code is the integration code the API's URLs take.
+    /// Replies of the ATIC API, read with JavaScriptSerializer; each list reply carries its items
+    /// in Data. Positions and messages are asked per vehicle, so they do not name it.
     /// </summary>
     public class retPositions
     {
@@ -13,19 +13,16 @@ namespace Repositorio.Entidades.MiveVo.AutoTrac
     }
 
     /// <summary>
-    /// One position of a vehicle; VehicleAddress is its antenna number and VehicleIgnition 1 when
-    /// the ignition is on.
+    /// One position; Ignition is 1 when the ignition is on.
     /// </summary>
     public class position
     {
-        public long VehicleAddress { get; set; }
         public DateTime PositionTime { get; set; }
-        public int VehicleIgnition { get; set; }
-        public int Velocity { get; set; }
         public decimal Latitude { get; set; }
         public decimal Longitude { get; set; }
         public string Landmark { get; set; }
-        public string UF { get; set; }
+        public int Speed { get; set; }
+        public int Ignition { get; set; }
     }
 
     public class retReturnMessages
@@ -39,14 +36,11 @@ namespace Repositorio.Entidades.MiveVo.AutoTrac
     public class message
     {
         public long ID { get; set; }
-        public long VehicleAddress { get; set; }
+        public DateTime MessageTime { get; set; }
         public int MacroNumber { get; set; }
         public string MessageText { get; set; }
-        public DateTime MessageTime { get; set; }
-        public DateTime? PositionTime { get; set; }
         public decimal Latitude { get; set; }
         public decimal Longitude { get; set; }
-        public string Landmark { get; set; }
     }
 
     public class retAccounts
@@ -55,12 +49,13 @@ namespace Repositorio.Entidades.MiveVo.AutoTrac
     }
 
     /// <summary>
-    /// An account: Number is the account code known to the vehicles, Code its integration code.
+    /// An account: Number is the account code the vehicles carry, Code the integration code the
+    /// API's URLs take.
     /// </summary>
     public class account
     {
-        public long Code { get; set; }
-        public long Number { get; set; }
+        public string Code { get; set; }
+        public string Number { get; set; }
         public string Name { get; set; }
     }
 
@@ -74,8 +69,8 @@ namespace Repositorio.Entidades.MiveVo.AutoTrac
     /// </summary>
     public class vehicle
     {
-        public long Code { get; set; }
-        public long Address { get; set; }
+        public string Code { get; set; }
+        public string Address { get; set; }
         public string Name { get; set; }
     }
 }
