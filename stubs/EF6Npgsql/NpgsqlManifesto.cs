@@ -16,6 +16,12 @@ namespace EF6Npgsql
         {
         }
 
+        /// <summary>List.Contains comes as one "x IN (...)" instead of nested ORs.</summary>
+        public override bool SupportsInExpression()
+        {
+            return true;
+        }
+
         protected override XmlReader GetDbInformation(string informationType)
         {
             throw new NotSupportedException("EF6Npgsql: no store schema information (" + informationType + ").");
