@@ -250,7 +250,7 @@ namespace EF6Npgsql
             DbParameter p = comando.CreateParameter();
             p.ParameterName = nome;
             var primitivo = tipo.EdmType as PrimitiveType;
-            if (primitivo != null && primitivo.PrimitiveTypeKind != PrimitiveTypeKind.Byte)
+            if (primitivo != null)
                 p.DbType = (DbType)Enum.Parse(typeof(DbType), primitivo.PrimitiveTypeKind.ToString());
             p.Value = valor ?? DBNull.Value;
             comando.Parameters.Add(p);
