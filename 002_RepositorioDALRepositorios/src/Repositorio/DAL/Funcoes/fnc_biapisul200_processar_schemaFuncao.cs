@@ -34,7 +34,7 @@ namespace Repositorio.DAL.Funcoes
         /// </summary>
         public fnc_biapisul200_processar_schema Executar(string pSchema)
         {
-            return ctx.Database.SqlQuery<fnc_biapisul200_processar_schema>("SELECT * FROM public.fnc_biapisul200_processar_schema({0})", pSchema).ToList().FirstOrDefault();
+            return ctx.Database.SqlQuery<fnc_biapisul200_processar_schema>("SELECT * FROM public.fnc_biapisul200_processar_schema({0}::text)", pSchema).ToList().FirstOrDefault();
         }
     }
 }

@@ -35,7 +35,7 @@ namespace Repositorio.DAL.Funcoes
         /// </summary>
         public fnc_rastreadora_ultimoidretornar Executar(int pnGrupo, int pnEmpresa, string pcCnpjCpfCodigoRastreadora, long pnIdRastreadora, long pnIdContaRastreadora, string pcTipo, string pcAcao, string pcValor)
         {
-            return ctx.Database.SqlQuery<fnc_rastreadora_ultimoidretornar>("SELECT * FROM rastreamento.fnc_rastreadora_ultimoidretornar({0},{1},{2},{3},{4},{5},{6},{7})",
+            return ctx.Database.SqlQuery<fnc_rastreadora_ultimoidretornar>("SELECT * FROM rastreamento.fnc_rastreadora_ultimoidretornar({0}::integer, {1}::integer, {2}::text, {3}::integer, {4}::bigint, {5}::text, {6}::text, {7}::text)",
                 pnGrupo, pnEmpresa, pcCnpjCpfCodigoRastreadora, pnIdRastreadora, pnIdContaRastreadora, pcTipo, pcAcao, pcValor).ToList().FirstOrDefault();
         }
     }

@@ -35,7 +35,7 @@ namespace Repositorio.DAL.Funcoes
         /// </summary>
         public List<fnc_rastreadora_veiculoretornar> Executar(int pnGrupo, int pnEmpresa, string pcCnpjCpfCodigoRastreadora, long pnIdRastreadora, long pnIdContaRastreadora)
         {
-            return ctx.Database.SqlQuery<fnc_rastreadora_veiculoretornar>("SELECT * FROM rastreamento.fnc_rastreadora_veiculoretornar({0},{1},{2},{3},{4})",
+            return ctx.Database.SqlQuery<fnc_rastreadora_veiculoretornar>("SELECT * FROM rastreamento.fnc_rastreadora_veiculoretornar({0}::integer, {1}::integer, {2}::text, {3}::integer, {4}::bigint)",
                 pnGrupo, pnEmpresa, pcCnpjCpfCodigoRastreadora, pnIdRastreadora, pnIdContaRastreadora).ToList();
         }
     }

@@ -34,7 +34,7 @@ namespace Repositorio.DAL.Funcoes
         /// </summary>
         public fnc_veiculoposicao_incluir Executar(fnc_veiculoposicao_incluirParametros p)
         {
-            return ctx.Database.SqlQuery<fnc_veiculoposicao_incluir>("SELECT * FROM rastreamento.fnc_veiculoposicao_incluir({0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13})",
+            return ctx.Database.SqlQuery<fnc_veiculoposicao_incluir>("SELECT * FROM rastreamento.fnc_veiculoposicao_incluir({0}::integer, {1}::integer, {2}::text, {3}::integer, {4}::bigint, {5}::text, {6}::text, {7}::timestamp, {8}::integer, {9}::text, {10}::numeric, {11}::numeric, {12}::integer, {13}::numeric)",
                 p.pnGrupo, p.pnEmpresa, p.pcCnpjCpfCodigoRastreadora, p.pnIdRastreadora, p.pnIdContaRastreadora, p.pcVeiculo, p.pcNumeroAntena,
                 p.pdDataPosicao, p.pnSituacaoIgnicao, p.pcDescricaoPosicao, p.pnLatitudeRastreadora, p.pnLongitudeRastreadora, p.pnVelocidade,
                 p.pnDistanciaPercorridaPorPosicao).ToList().FirstOrDefault();
