@@ -35,7 +35,7 @@ namespace MiveVo
             string DbName = Context.Parameters["DbName"];
             string DbUsuario = Context.Parameters["DbUsuario"];
 
-            ConnectionStringSettings ConexaoBD = new ConnectionStringSettings("connDB", $"Application Name=MiveVo;EntityAdminDatabase={DbName};Database={DbName};Host={DbHost};Port={DbPort};Username={DbUsuario};CommandTimeout=240;ConnectionIdleLifetime=5;", "Npgsql");
+            ConnectionStringSettings ConexaoBD = new ConnectionStringSettings("ConnDB", $"Application Name=MiveVo;EntityAdminDatabase={DbName};Database={DbName};Host={DbHost};Port={DbPort};Username={DbUsuario};CommandTimeout=240;ConnectionIdleLifetime=5;ConnectionPruningInterval=5;", "Npgsql");
 
             String caminho = Path.Combine(Path.GetDirectoryName(Context.Parameters["assemblypath"]), "..");
             // assemblypath is the service executable, so its own .config is edited, not the
