@@ -1,4 +1,4 @@
-namespace Repositorio.DAL.Repositorios
+namespace Repositorio.Entidades.Repositorios
 {
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel.DataAnnotations.Schema;
