@@ -36,4 +36,13 @@ namespace Repositorio.Services.Maintenance.Enums
         SATELITE_MIVEVO = 30,
         MiveVo = SATELITE_MIVEVO
     }
+
+    /// <summary>
+    /// Trackers the service drives, by rastreadora.id (rastreadora_configuracao.idrastreadora).
+    /// </summary>
+    public enum enuRastreadora
+    {
+        AUTOTRAC = 1,
+        RASTER = 2
+    }
 }
