@@ -4,7 +4,6 @@ using Repositorio.DAL.Repositorios;
 using Repositorio.Entidades.MiveVo.AutoTrac;
 using Repositorio.Entidades.Funcoes;
 using Repositorio.Entidades.Repositorios;
-using Repositorio.Entidades.Repositorios.Log;
 using Repositorio.Services.MiveVo.AutoTrac;
 using Repositorio.Services.Maintenance;
 using Repositorio.Services.Maintenance.Enums;
@@ -691,11 +690,11 @@ namespace Repositorio.Services.MiveVo
                 parFnc.pcVeiculo = null;
                 parFnc.pcNumeroAntena = pNumeroAntena;
                 parFnc.pdDataPosicao = pPosicao.PositionTime;
-                parFnc.pnSituacaoIgnicao = pPosicao.VehicleIgnition;
+                parFnc.pnSituacaoIgnicao = pPosicao.Ignition;
                 parFnc.pcDescricaoPosicao = pPosicao.Landmark;
                 parFnc.pnLatitudeRastreadora = pPosicao.Latitude;
                 parFnc.pnLongitudeRastreadora = pPosicao.Longitude;
-                parFnc.pnVelocidade = pPosicao.Velocity;
+                parFnc.pnVelocidade = pPosicao.Speed;
 
                 fnc_veiculoposicao_incluir ret = null;
 
@@ -738,8 +737,9 @@ namespace Repositorio.Services.MiveVo
                 parFnc.pcIdRegistroRastreadora = pMensagem.ID.ToString();
                 parFnc.pcCodigoComandoMacro = pMensagem.MacroNumber.ToString();
                 parFnc.pdDataHoraMensagem = pMensagem.MessageTime;
-                // A message without its own position time takes the message time.
-                parFnc.pdDataHoraPosicao = pMensagem.PositionTime ?? pMensagem.MessageTime;
+                // The message time is also sent as the position time, since this reply provides no
+                // separate position timestamp.
+                parFnc.pdDataHoraPosicao = pMensagem.MessageTime;
                 parFnc.pnLatitudeRastreadora = pMensagem.Latitude;
                 parFnc.pnLongitudeRastreadora = pMensagem.Longitude;
                 parFnc.pcDescricaoMensagem = pMensagem.MessageText;
@@ -794,8 +794,8 @@ namespace Repositorio.Services.MiveVo
 
                 foreach (account objConta in retAutoTracContas.Data)
                 {
-                    string codigoConta = objConta.Number.ToString();
-                    string codIntegracaoConta = objConta.Code.ToString();
+                    string codigoConta = objConta.Number;
+                    string codIntegracaoConta = objConta.Code;
                     rastreadora_conta rastCta = null;
 
                     using (rastreadora_contaRepositorio dalRastCta = new rastreadora_contaRepositorio(pTransacao.getContext()))
@@ -844,8 +844,8 @@ namespace Repositorio.Services.MiveVo
                     {
                         foreach (vehicle objVeiculo in retAutoTracVeiculos.Data)
                         {
-                            string numeroAntena = objVeiculo.Address.ToString();
-                            string codIntegracaoVeiculo = objVeiculo.Code.ToString();
+                            string numeroAntena = objVeiculo.Address;
+                            string codIntegracaoVeiculo = objVeiculo.Code;
 
                             rastreadora_veiculo rastVeic = dalRastVeic.Get(x => x.idrastcfg == rastCfg.id && x.idrastcta == rastCta.id && x.numeroantena == numeroAntena).FirstOrDefault();
 

@@ -28,13 +28,13 @@ namespace MiveVo.Tests
 
         // Uma conta (Number 77, Code 101) com dois veículos; o marcador 2024-05-01 08:00:00 abre a
         // janela de mensagens até 11:00, deixando a 7002 de fora.
-        const string Dados = @"{ 'autotrac': { 'chave': 'k', 'usuario': 'u', 'senha': 's', 'contas': [ { 'Code': 101, 'Number': 77, 'veiculos': [
-            { 'Code': 5001, 'Address': 1000001,
-              'posicoes': [ { 'PositionTime': '2024-05-01T09:45:00', 'VehicleIgnition': 1, 'Velocity': 72, 'Latitude': -23.18, 'Longitude': -46.89, 'Landmark': 'JUNDIAI' } ],
+        const string Dados = @"{ 'autotrac': { 'chave': 'k', 'usuario': 'u', 'senha': 's', 'contas': [ { 'Code': '101', 'Number': '77', 'veiculos': [
+            { 'Code': '5001', 'Address': '1000001',
+              'posicoes': [ { 'PositionTime': '2024-05-01T09:45:00', 'Ignition': 1, 'Speed': 72, 'Latitude': -23.18, 'Longitude': -46.89, 'Landmark': 'JUNDIAI' } ],
               'mensagens': [ { 'ID': 7001, 'MessageTime': '2024-05-01T08:10:00', 'MacroNumber': 1, 'MessageText': 'INICIO' },
                              { 'ID': 7002, 'MessageTime': '2024-05-01T12:40:00', 'MacroNumber': 9, 'MessageText': 'FIM' } ] },
-            { 'Code': 5002, 'Address': 1000002,
-              'posicoes': [ { 'PositionTime': '2024-05-01T09:00:00', 'VehicleIgnition': 0, 'Velocity': 40, 'Latitude': -25.42, 'Longitude': -49.26, 'Landmark': 'CURITIBA' } ],
+            { 'Code': '5002', 'Address': '1000002',
+              'posicoes': [ { 'PositionTime': '2024-05-01T09:00:00', 'Ignition': 0, 'Speed': 40, 'Latitude': -25.42, 'Longitude': -49.26, 'Landmark': 'CURITIBA' } ],
               'mensagens': [ { 'ID': 7101, 'MessageTime': '2024-05-01T09:05:00', 'MacroNumber': 1, 'MessageText': 'INICIO' } ] } ] } ] } }";
 
         static string IniciarSubstituto()
