@@ -150,7 +150,7 @@ namespace MiveVo.Tests
             Assert.Equal("77.1000001.5,77.1000002.6", Sql("SELECT string_agg(idregistrorastreadora, ',' ORDER BY idregistrorastreadora) FROM public.ocorrenciarastreamento"));
             Assert.Equal("1,2", Sql("SELECT string_agg(tiporetorno::text, ',' ORDER BY tiporetorno) FROM rastreamento.rastreadora_retorno"));
             // O marcador avançado é o que ExecutarProcedimentoAutoTrac lê ("MAC"/"RET").
-            Assert.Equal("42", Sql("SELECT ultimoid FROM rastreamento.fnc_rastreadora_ultimoidretornar(1, 1, @p0, @p1, 1, 'MAC', 'RET', NULL)", Codigo, IdAutoTrac));
+            Assert.Equal("42", Sql("SELECT ultimoid FROM rastreamento.fnc_rastreadora_ultimoidretornar(1, 1, @p0, @p1::integer, 1::bigint, 'MAC', 'RET', NULL)", Codigo, IdAutoTrac));
         }
     }
 }
