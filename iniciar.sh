@@ -7,7 +7,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all MONO_EVENTLOG_TYPE=local:/tmp/mivevo/eventos
 mkdir -p /tmp/mivevo/eventos
-dotnet build MiveVo.slnx -v q -nologo
+dotnet build 001_MiveVo/MiveVo.csproj -v q -nologo
 dotnet build stubs/Servicos/ServicosSubstitutos.csproj -v q -nologo
 bash database/setup.sh mivevo
 PGPASSWORD=mivevo psql -q -h 127.0.0.1 -U mivevo -d mivevo -f stubs/exemplo/exemplo.sql
@@ -15,4 +15,5 @@ mono stubs/Servicos/bin/Debug/net48/ServicosSubstitutos.exe stubs/Servicos/dados
 SERVICOS=$!
 trap 'kill $SERVICOS 2>/dev/null' EXIT
 rm -f /tmp/mivevo/mivevo.lock
-mono-service --no-daemon -l:/tmp/mivevo/mivevo.lock 001_MiveVo/bin/Debug/net48/MiveVo.exe
+BIN="$PWD/001_MiveVo/bin/Debug/net48"
+mono-service --no-daemon -l:/tmp/mivevo/mivevo.lock -d:"$BIN" "$BIN/MiveVo.exe"

@@ -59,7 +59,7 @@ namespace Repositorio.Services.MiveVo
         /// </summary>
         public class Parametro
         {
-            public int TempoPadraoProcessamento { get; set; }
+            public int TempoPadraoProcessamento { get; set; } = 1;
             public string schemaBIApisul200 { get; set; }
             public string urlBIApisul200_Producao { get; set; }
             public string urlBIApisul200_Homologacao { get; set; }
