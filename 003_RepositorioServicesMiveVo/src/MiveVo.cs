@@ -6,7 +6,10 @@ using Repositorio.Entidades.Repositorios;
 using Repositorio.Services.Maintenance;
 using Repositorio.Services.Maintenance.Enums;
 using System;
+using System.Collections.Generic;
 using System.Globalization;
+using System.Text;
+using System.Web.Script.Serialization;
 
 namespace Repositorio.Services.MiveVo
 {
@@ -414,6 +417,76 @@ namespace Repositorio.Services.MiveVo
             catch (Exception e)
             {
                 plog.GravarLog(enuTipoLog.TIPO_EXCEPTION, $"{ToString()}.ProcessarIntegracaoBIApisul200", excepGerCar: e, eventoWindowsLog: EventoWindowsLog, eventoWindowsFonte: EventoWindowsFonte, idgrupo: pGrCfg.grupo, idempresa: pGrCfg.empresa, idgerenciadorarisco: pGrCfg.idgerenciadorarisco, idcontagerenciadorarisco: pGrCfg.id);
+            }
+        }
+
+        /// <summary>
+        /// Processar Retorno do Consumo do Método SMPDINAMICO: cada SMP do retorno é gravada na
+        /// tabela smpdinamico do schema BI (ParametroSistema.schemaBIApisul200).
+        /// </summary>
+        private void ProcessarRetornoSMPDinamico(Apisul.retornoWSApisul retorno, GerenciadoraRisco_Configuracao pGrCfg, Transacao pTransacao, LogIncluir plog)
+        {
+            ProcessarRetornoBIApisul200(retorno, "smpdinamico", "SMPDINAMICO", pGrCfg, pTransacao, plog);
+        }
+
+        /// <summary>
+        /// Processar Retorno do Consumo do Método OCORRENCIAS: tabela ocorrencias do schema BI.
+        /// </summary>
+        private void ProcessarRetornoOcorrencias(Apisul.retornoWSApisul retorno, GerenciadoraRisco_Configuracao pGrCfg, Transacao pTransacao, LogIncluir plog)
+        {
+            ProcessarRetornoBIApisul200(retorno, "ocorrencias", "OCORRENCIAS", pGrCfg, pTransacao, plog);
+        }
+
+        /// <summary>
+        /// Processar Retorno do Consumo do Método SMPPONTO: tabela smpponto do schema BI.
+        /// </summary>
+        private void ProcessarRetornoSMPPonto(Apisul.retornoWSApisul retorno, GerenciadoraRisco_Configuracao pGrCfg, Transacao pTransacao, LogIncluir plog)
+        {
+            ProcessarRetornoBIApisul200(retorno, "smpponto", "SMPPONTO", pGrCfg, pTransacao, plog);
+        }
+
+        /// <summary>
+        /// Processar Retorno do Consumo do Método ALERTA: tabela alerta do schema BI.
+        /// </summary>
+        private void ProcessarRetornoAlerta(Apisul.retornoWSApisul retorno, GerenciadoraRisco_Configuracao pGrCfg, Transacao pTransacao, LogIncluir plog)
+        {
+            ProcessarRetornoBIApisul200(retorno, "alerta", "ALERTA", pGrCfg, pTransacao, plog);
+        }
+
+        /// <summary>
+        /// O retorno é uma lista JSON de registros; cada um é identificado na conta pelo numeroSMP
+        /// e pelo seu id (ausente = vazio) e gravado inteiro (jsonb). Um registro já gravado é
+        /// substituído pelo mais recente. Retorno com erro é apenas registrado no log.
+        /// </summary>
+        private void ProcessarRetornoBIApisul200(Apisul.retornoWSApisul retorno, string pTabela, string pMetodo, GerenciadoraRisco_Configuracao pGrCfg, Transacao pTransacao, LogIncluir plog)
+        {
+            if (retorno.erro)
+            {
+                plog.GravarLog(enuTipoLog.TIPO_Apisul200, $"{ToString()}.ProcessarRetorno{pMetodo}", retorno.mensagem, idgrupo: pGrCfg.grupo, idempresa: pGrCfg.empresa, idgerenciadorarisco: pGrCfg.idgerenciadorarisco, idcontagerenciadorarisco: pGrCfg.id, metodo: pMetodo);
+                return;
+            }
+
+            if (string.IsNullOrEmpty(retorno.jsonRetorno))
+                return;
+
+            List<Dictionary<string, object>> registros = new JavaScriptSerializer().Deserialize<List<Dictionary<string, object>>>(retorno.jsonRetorno);
+
+            /// O nome do schema vem da configuração: entra no comando como identificador entre aspas
+            StringBuilder lSQL = new StringBuilder();
+            lSQL.AppendFormat("INSERT INTO \"{0}\".{1} ", this.ParametroSistema.schemaBIApisul200.Replace("\"", "\"\""), pTabela);
+            lSQL.Append("(grupo, empresa, idgerenciadorarisco, idcontagerenciadorarisco, numerosmp, idregistro, registro, dtinc) ");
+            lSQL.Append("VALUES ({0}, {1}, {2}, {3}, {4}, {5}, CAST({6} AS jsonb), now()) ");
+            lSQL.Append("ON CONFLICT (idcontagerenciadorarisco, numerosmp, idregistro) DO UPDATE SET registro = EXCLUDED.registro, dtalt = now()");
+
+            foreach (Dictionary<string, object> registro in registros)
+            {
+                object numeroSMP, idRegistro;
+                registro.TryGetValue("numeroSMP", out numeroSMP);
+                registro.TryGetValue("id", out idRegistro);
+
+                pTransacao.getContext().Database.ExecuteSqlCommand(lSQL.ToString(), pGrCfg.grupo, pGrCfg.empresa, pGrCfg.idgerenciadorarisco, pGrCfg.id,
+                    Convert.ToString(numeroSMP, CultureInfo.InvariantCulture), Convert.ToString(idRegistro, CultureInfo.InvariantCulture),
+                    new JavaScriptSerializer().Serialize(registro));
             }
         }
     }
