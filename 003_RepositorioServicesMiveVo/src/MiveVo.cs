@@ -421,48 +421,49 @@ namespace Repositorio.Services.MiveVo
         }
 
         /// <summary>
-        /// Processar Retorno do Consumo do Método SMPDINAMICO: cada SMP do retorno é gravada na
-        /// tabela smpdinamico do schema BI (ParametroSistema.schemaBIApisul200).
+        /// Processar Retorno do Consumo do Método SMPDINAMICO: cada SMP do retorno, pelo seu
+        /// numeroSMP, na tabela smpdinamico do schema BI (ParametroSistema.schemaBIApisul200).
         /// </summary>
         private void ProcessarRetornoSMPDinamico(Apisul.retornoWSApisul retorno, GerenciadoraRisco_Configuracao pGrCfg, Transacao pTransacao, LogIncluir plog)
         {
-            ProcessarRetornoBIApisul200(retorno, "smpdinamico", "SMPDINAMICO", pGrCfg, pTransacao, plog);
+            ProcessarRetornoBIApisul200(retorno, "SMPDINAMICO", pGrCfg, pTransacao, plog, "numeroSMP");
         }
 
         /// <summary>
-        /// Processar Retorno do Consumo do Método OCORRENCIAS: tabela ocorrencias do schema BI.
+        /// Processar Retorno do Consumo do Método OCORRENCIAS: cada ocorrência, pelo seu codigo.
         /// </summary>
         private void ProcessarRetornoOcorrencias(Apisul.retornoWSApisul retorno, GerenciadoraRisco_Configuracao pGrCfg, Transacao pTransacao, LogIncluir plog)
         {
-            ProcessarRetornoBIApisul200(retorno, "ocorrencias", "OCORRENCIAS", pGrCfg, pTransacao, plog);
+            ProcessarRetornoBIApisul200(retorno, "OCORRENCIAS", pGrCfg, pTransacao, plog, "codigo");
         }
 
         /// <summary>
-        /// Processar Retorno do Consumo do Método SMPPONTO: tabela smpponto do schema BI.
+        /// Processar Retorno do Consumo do Método SMPPONTO: cada ponto, pelo numeroSMP e sequencia.
         /// </summary>
         private void ProcessarRetornoSMPPonto(Apisul.retornoWSApisul retorno, GerenciadoraRisco_Configuracao pGrCfg, Transacao pTransacao, LogIncluir plog)
         {
-            ProcessarRetornoBIApisul200(retorno, "smpponto", "SMPPONTO", pGrCfg, pTransacao, plog);
+            ProcessarRetornoBIApisul200(retorno, "SMPPONTO", pGrCfg, pTransacao, plog, "numeroSMP", "sequencia");
         }
 
         /// <summary>
-        /// Processar Retorno do Consumo do Método ALERTA: tabela alerta do schema BI.
+        /// Processar Retorno do Consumo do Método ALERTA: cada alerta, pelo numeroSMP,
+        /// codigoOcorrencia e dataAlerta.
         /// </summary>
         private void ProcessarRetornoAlerta(Apisul.retornoWSApisul retorno, GerenciadoraRisco_Configuracao pGrCfg, Transacao pTransacao, LogIncluir plog)
         {
-            ProcessarRetornoBIApisul200(retorno, "alerta", "ALERTA", pGrCfg, pTransacao, plog);
+            ProcessarRetornoBIApisul200(retorno, "ALERTA", pGrCfg, pTransacao, plog, "numeroSMP", "codigoOcorrencia", "dataAlerta");
         }
 
         /// <summary>
-        /// O retorno é uma lista JSON de registros; cada um é identificado na conta pelo numeroSMP
-        /// e pelo seu id (ausente = vazio) e gravado inteiro (jsonb). Um registro já gravado é
-        /// substituído pelo mais recente. Retorno com erro é apenas registrado no log.
+        /// O retorno é uma lista JSON de registros. Cada registro vai à tabela do método no schema
+        /// BI com a conta, os campos que o identificam (pCampos, ausente = vazio) e o registro
+        /// inteiro; um registro já gravado é substituído. Retorno com erro é apenas registrado no log.
         /// </summary>
-        private void ProcessarRetornoBIApisul200(Apisul.retornoWSApisul retorno, string pTabela, string pMetodo, GerenciadoraRisco_Configuracao pGrCfg, Transacao pTransacao, LogIncluir plog)
+        private void ProcessarRetornoBIApisul200(Apisul.retornoWSApisul retorno, string pMetodo, GerenciadoraRisco_Configuracao pGrCfg, Transacao pTransacao, LogIncluir plog, params string[] pCampos)
         {
             if (retorno.erro)
             {
-                plog.GravarLog(enuTipoLog.TIPO_Apisul200, $"{ToString()}.ProcessarRetorno{pMetodo}", retorno.mensagem, idgrupo: pGrCfg.grupo, idempresa: pGrCfg.empresa, idgerenciadorarisco: pGrCfg.idgerenciadorarisco, idcontagerenciadorarisco: pGrCfg.id, metodo: pMetodo);
+                plog.GravarLog(enuTipoLog.TIPO_Apisul200, $"{ToString()}.ProcessarRetornoBIApisul200", retorno.mensagem, idgrupo: pGrCfg.grupo, idempresa: pGrCfg.empresa, idgerenciadorarisco: pGrCfg.idgerenciadorarisco, idcontagerenciadorarisco: pGrCfg.id, metodo: pMetodo);
                 return;
             }
 
@@ -472,21 +473,28 @@ namespace Repositorio.Services.MiveVo
             List<Dictionary<string, object>> registros = new JavaScriptSerializer().Deserialize<List<Dictionary<string, object>>>(retorno.jsonRetorno);
 
             /// O nome do schema vem da configuração: entra no comando como identificador entre aspas
+            string cColunas = string.Join(", ", pCampos).ToLower();
             StringBuilder lSQL = new StringBuilder();
-            lSQL.AppendFormat("INSERT INTO \"{0}\".{1} ", this.ParametroSistema.schemaBIApisul200.Replace("\"", "\"\""), pTabela);
-            lSQL.Append("(grupo, empresa, idgerenciadorarisco, idcontagerenciadorarisco, numerosmp, idregistro, registro, dtinc) ");
-            lSQL.Append("VALUES ({0}, {1}, {2}, {3}, {4}, {5}, CAST({6} AS jsonb), now()) ");
-            lSQL.Append("ON CONFLICT (idcontagerenciadorarisco, numerosmp, idregistro) DO UPDATE SET registro = EXCLUDED.registro, dtalt = now()");
+            lSQL.AppendFormat("INSERT INTO \"{0}\".{1} ", this.ParametroSistema.schemaBIApisul200.Replace("\"", "\"\""), pMetodo.ToLower());
+            lSQL.AppendFormat("(grupo, empresa, idgerenciadorarisco, idcontagerenciadorarisco, {0}, registro, dtinc) ", cColunas);
+            lSQL.Append("VALUES ({0}, {1}, {2}, {3}, ");
+            for (int i = 0; i < pCampos.Length; i++)
+                lSQL.Append("{" + (4 + i) + "}, ");
+            lSQL.Append("CAST({" + (4 + pCampos.Length) + "} AS jsonb), now()) ");
+            lSQL.AppendFormat("ON CONFLICT (idcontagerenciadorarisco, {0}) DO UPDATE SET registro = EXCLUDED.registro, dtalt = now()", cColunas);
 
             foreach (Dictionary<string, object> registro in registros)
             {
-                object numeroSMP, idRegistro;
-                registro.TryGetValue("numeroSMP", out numeroSMP);
-                registro.TryGetValue("id", out idRegistro);
+                List<object> valores = new List<object> { pGrCfg.grupo, pGrCfg.empresa, pGrCfg.idgerenciadorarisco, pGrCfg.id };
+                foreach (string campo in pCampos)
+                {
+                    object valor;
+                    registro.TryGetValue(campo, out valor);
+                    valores.Add(Convert.ToString(valor, CultureInfo.InvariantCulture));
+                }
+                valores.Add(new JavaScriptSerializer().Serialize(registro));
 
-                pTransacao.getContext().Database.ExecuteSqlCommand(lSQL.ToString(), pGrCfg.grupo, pGrCfg.empresa, pGrCfg.idgerenciadorarisco, pGrCfg.id,
-                    Convert.ToString(numeroSMP, CultureInfo.InvariantCulture), Convert.ToString(idRegistro, CultureInfo.InvariantCulture),
-                    new JavaScriptSerializer().Serialize(registro));
+                pTransacao.getContext().Database.ExecuteSqlCommand(lSQL.ToString(), valores.ToArray());
             }
         }
     }
