@@ -6,7 +6,10 @@ using Repositorio.Entidades.Repositorios;
 using Repositorio.Services.Maintenance;
 using Repositorio.Services.Maintenance.Enums;
 using System;
+using System.Collections.Generic;
 using System.Globalization;
+using System.Text;
+using System.Web.Script.Serialization;
 
 namespace Repositorio.Services.MiveVo
 {
@@ -414,6 +417,84 @@ namespace Repositorio.Services.MiveVo
             catch (Exception e)
             {
                 plog.GravarLog(enuTipoLog.TIPO_EXCEPTION, $"{ToString()}.ProcessarIntegracaoBIApisul200", excepGerCar: e, eventoWindowsLog: EventoWindowsLog, eventoWindowsFonte: EventoWindowsFonte, idgrupo: pGrCfg.grupo, idempresa: pGrCfg.empresa, idgerenciadorarisco: pGrCfg.idgerenciadorarisco, idcontagerenciadorarisco: pGrCfg.id);
+            }
+        }
+
+        /// <summary>
+        /// Processar Retorno do Consumo do Método SMPDINAMICO: cada SMP do retorno, pelo seu
+        /// numeroSMP, na tabela smpdinamico do schema BI (ParametroSistema.schemaBIApisul200).
+        /// </summary>
+        private void ProcessarRetornoSMPDinamico(Apisul.retornoWSApisul retorno, GerenciadoraRisco_Configuracao pGrCfg, Transacao pTransacao, LogIncluir plog)
+        {
+            ProcessarRetornoBIApisul200(retorno, "SMPDINAMICO", pGrCfg, pTransacao, plog, "numeroSMP");
+        }
+
+        /// <summary>
+        /// Processar Retorno do Consumo do Método OCORRENCIAS: cada ocorrência, pelo seu codigo.
+        /// </summary>
+        private void ProcessarRetornoOcorrencias(Apisul.retornoWSApisul retorno, GerenciadoraRisco_Configuracao pGrCfg, Transacao pTransacao, LogIncluir plog)
+        {
+            ProcessarRetornoBIApisul200(retorno, "OCORRENCIAS", pGrCfg, pTransacao, plog, "codigo");
+        }
+
+        /// <summary>
+        /// Processar Retorno do Consumo do Método SMPPONTO: cada ponto, pelo numeroSMP e sequencia.
+        /// </summary>
+        private void ProcessarRetornoSMPPonto(Apisul.retornoWSApisul retorno, GerenciadoraRisco_Configuracao pGrCfg, Transacao pTransacao, LogIncluir plog)
+        {
+            ProcessarRetornoBIApisul200(retorno, "SMPPONTO", pGrCfg, pTransacao, plog, "numeroSMP", "sequencia");
+        }
+
+        /// <summary>
+        /// Processar Retorno do Consumo do Método ALERTA: cada alerta, pelo numeroSMP,
+        /// codigoOcorrencia e dataAlerta.
+        /// </summary>
+        private void ProcessarRetornoAlerta(Apisul.retornoWSApisul retorno, GerenciadoraRisco_Configuracao pGrCfg, Transacao pTransacao, LogIncluir plog)
+        {
+            ProcessarRetornoBIApisul200(retorno, "ALERTA", pGrCfg, pTransacao, plog, "numeroSMP", "codigoOcorrencia", "dataAlerta");
+        }
+
+        /// <summary>
+        /// O retorno é uma lista JSON de registros. Cada registro vai à tabela do método no schema
+        /// BI com a conta, os campos que o identificam (pCampos, ausente = vazio) e o registro
+        /// inteiro; um registro já gravado é substituído. Retorno com erro é apenas registrado no log.
+        /// </summary>
+        private void ProcessarRetornoBIApisul200(Apisul.retornoWSApisul retorno, string pMetodo, GerenciadoraRisco_Configuracao pGrCfg, Transacao pTransacao, LogIncluir plog, params string[] pCampos)
+        {
+            if (retorno.erro)
+            {
+                plog.GravarLog(enuTipoLog.TIPO_Apisul200, $"{ToString()}.ProcessarRetornoBIApisul200", retorno.mensagem, idgrupo: pGrCfg.grupo, idempresa: pGrCfg.empresa, idgerenciadorarisco: pGrCfg.idgerenciadorarisco, idcontagerenciadorarisco: pGrCfg.id, metodo: pMetodo);
+                return;
+            }
+
+            if (string.IsNullOrEmpty(retorno.jsonRetorno))
+                return;
+
+            List<Dictionary<string, object>> registros = new JavaScriptSerializer().Deserialize<List<Dictionary<string, object>>>(retorno.jsonRetorno);
+
+            /// O nome do schema vem da configuração: entra no comando como identificador entre aspas
+            string cColunas = string.Join(", ", pCampos).ToLower();
+            StringBuilder lSQL = new StringBuilder();
+            lSQL.AppendFormat("INSERT INTO \"{0}\".{1} ", this.ParametroSistema.schemaBIApisul200.Replace("\"", "\"\""), pMetodo.ToLower());
+            lSQL.AppendFormat("(grupo, empresa, idgerenciadorarisco, idcontagerenciadorarisco, {0}, registro, dtinc) ", cColunas);
+            lSQL.Append("VALUES ({0}, {1}, {2}, {3}, ");
+            for (int i = 0; i < pCampos.Length; i++)
+                lSQL.Append("{" + (4 + i) + "}, ");
+            lSQL.Append("CAST({" + (4 + pCampos.Length) + "} AS jsonb), now()) ");
+            lSQL.AppendFormat("ON CONFLICT (idcontagerenciadorarisco, {0}) DO UPDATE SET registro = EXCLUDED.registro, dtalt = now()", cColunas);
+
+            foreach (Dictionary<string, object> registro in registros)
+            {
+                List<object> valores = new List<object> { pGrCfg.grupo, pGrCfg.empresa, pGrCfg.idgerenciadorarisco, pGrCfg.id };
+                foreach (string campo in pCampos)
+                {
+                    object valor;
+                    registro.TryGetValue(campo, out valor);
+                    valores.Add(Convert.ToString(valor, CultureInfo.InvariantCulture));
+                }
+                valores.Add(new JavaScriptSerializer().Serialize(registro));
+
+                pTransacao.getContext().Database.ExecuteSqlCommand(lSQL.ToString(), valores.ToArray());
             }
         }
     }
