@@ -1,19 +1,14 @@
 // Jobs 3 e 4 (AutoTrac): a API ATIC de ponta a ponta pelo ExecutarProcedimento, servida pelo
 // substituto de stubs/Servicos; os ramos de validação do driver; os lotes do SQL Server da AutoTrac.
-using Npgsql;
 using Repositorio.DAL.Contexto;
 using Repositorio.DAL.Repositorios;
 using Repositorio.Services.Maintenance;
 using Repositorio.Services.Maintenance.Enums;
 using System;
 using System.Collections.Generic;
-using System.Configuration;
-using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
-using System.Threading;
 using Xunit;
+using static MiveVo.Tests.Apoio;
 using AT = Repositorio.Services.MiveVo.AutoTrac.AutoTrac;
 using Servico = Repositorio.Services.MiveVo.MiveVo;
 
@@ -24,7 +19,7 @@ namespace MiveVo.Tests
     {
         const string Codigo = "AUTOTRAC-TESTE";
         static readonly long IdAutoTrac = (long)enuRastreadora.AUTOTRAC;
-        static readonly string Url = IniciarSubstituto();
+        static readonly string Url = IniciarSubstituto(Dados, "autotrac");
 
         // Uma conta (Number 77, Code 101) com dois veículos; o marcador 2024-05-01 08:00:00 abre a
         // janela de mensagens até 11:00, deixando a 7002 de fora.
@@ -36,36 +31,6 @@ namespace MiveVo.Tests
             { 'Code': '5002', 'Address': '1000002',
               'posicoes': [ { 'PositionTime': '2024-05-01T09:00:00', 'Ignition': 0, 'Speed': 40, 'Latitude': -25.42, 'Longitude': -49.26, 'Landmark': 'CURITIBA' } ],
               'mensagens': [ { 'ID': 7101, 'MessageTime': '2024-05-01T09:05:00', 'MacroNumber': 1, 'MessageText': 'INICIO' } ] } ] } ] } }";
-
-        static string IniciarSubstituto()
-        {
-            var livre = new TcpListener(IPAddress.Loopback, 0);
-            livre.Start();
-            int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
-            livre.Stop();
-            string arquivo = Path.GetTempFileName();
-            File.WriteAllText(arquivo, Dados.Replace('\'', '"'));
-            new Thread(() => ServicosSubstitutos.Program.Main(new[] { arquivo, porta.ToString() })) { IsBackground = true }.Start();
-            // Espera o substituto aceitar conexões.
-            for (int i = 0; i < 100; i++)
-            {
-                try { new TcpClient("127.0.0.1", porta).Close(); break; }
-                catch (SocketException) { Thread.Sleep(100); }
-            }
-            return $"http://127.0.0.1:{porta}/autotrac";
-        }
-
-        static object Sql(string sql, params object[] valores)
-        {
-            using (var conexao = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString))
-            {
-                conexao.Open();
-                var cmd = new NpgsqlCommand(sql, conexao);
-                for (int i = 0; i < valores.Length; i++)
-                    cmd.Parameters.AddWithValue("p" + i, valores[i]);
-                return cmd.ExecuteScalar();
-            }
-        }
 
         // Uma configuração AutoTrac válida pela API (tipo 5) e dois veículos da conta 77.
         static void Preparar()
@@ -83,14 +48,6 @@ namespace MiveVo.Tests
                   VALUES (1, 'ABC1D23', @p0, 1, '1000001', '77', 1), (2, 'XYZ9K87', @p0, 1, '1000002', '77', 1)", Codigo);
             Sql(@"INSERT INTO manutencao.gerenciamentoservico_parametro (idgerenciamentoservico, nomeparametro, valorparametro)
                   VALUES (30, 'gravarRetornoRastreadora', 'true'), (30, 'qtdRegistroAutoTracMacros', '100')");
-        }
-
-        static void Executar()
-        {
-            var servico = new Servico();
-            servico.ExecutarProcedimento();
-            servico.bNonStop = false;
-            servico.RemoveThreadLista(null);
         }
 
         [Fact]

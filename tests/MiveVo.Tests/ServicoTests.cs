@@ -1,0 +1,29 @@
+// Job 1: uma execução do procedimento do serviço com parâmetros e sem configuração alguma.
+using Xunit;
+using static MiveVo.Tests.Apoio;
+
+namespace MiveVo.Tests
+{
+    [Collection("Banco")]
+    public class ServicoTests
+    {
+        [Fact]
+        public void SemConfiguracaoCarregaOsParametrosDoServico30ENaoGravaErro()
+        {
+            Sql(@"TRUNCATE rastreamento.rastreadora_configuracao, public.gerenciadorarisco_configuracao, manutencao.logservico,
+                  manutencao.gerenciamentoservico_parametro");
+            Sql(@"INSERT INTO manutencao.gerenciamentoservico_parametro (idgerenciamentoservico, nomeparametro, valorparametro) VALUES
+                  (30, 'TempoPadraoProcessamento', '7'), (30, 'gravarRetornoRastreadora', 'True'),
+                  (30, 'urlBIApisul200_Producao', 'http://127.0.0.1:1/apisul'), (31, 'qtdRegistroAutoTracMacros', '9')");
+
+            var servico = Executar();
+
+            Assert.Equal(7, servico.ParametroSistema.TempoPadraoProcessamento);
+            Assert.True(servico.ParametroSistema.gravarRetornoRastreadora);
+            Assert.Equal("http://127.0.0.1:1/apisul", servico.ParametroSistema.urlBIApisul200_Producao);
+            // Parâmetro de outro serviço não é lido.
+            Assert.Equal(0, servico.ParametroSistema.qtdRegistroAutoTracMacros);
+            Assert.Equal(0L, Sql("SELECT count(*) FROM manutencao.logservico"));
+        }
+    }
+}
