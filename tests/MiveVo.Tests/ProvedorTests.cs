@@ -33,7 +33,7 @@ namespace MiveVo.Tests
         [Fact]
         public void AdicionarGravaELinhaVoltaPeloFindEmOutroContexto()
         {
-            Sql("DELETE FROM rastreamento.rastreadora_configuracao WHERE grupo = {0}", 9901);
+            Sql("TRUNCATE rastreamento.rastreadora_configuracao");
             long id = NovaConfiguracao(9901, 2, "2024-01-02 03:04:05", "operador");
 
             using (var dal = new rastreadora_configuracaoRepositorio((Action<string>)null))
@@ -52,7 +52,7 @@ namespace MiveVo.Tests
         [Fact]
         public void AtualizarComCampoNomeadoGravaSoEsseCampo()
         {
-            Sql("DELETE FROM rastreamento.rastreadora_configuracao WHERE grupo = {0}", 9902);
+            Sql("TRUNCATE rastreamento.rastreadora_configuracao");
             long id = NovaConfiguracao(9902, 1, "2024-01-01 00:00:00", "original");
 
             rastreadora_configuracao cfg;
@@ -99,7 +99,7 @@ namespace MiveVo.Tests
         [Fact]
         public void ExcluirPorPredicadoRemoveSoAsLinhasQueBatem()
         {
-            Sql("DELETE FROM rastreamento.rastreadora_configuracao WHERE grupo = {0}", 9904);
+            Sql("TRUNCATE rastreamento.rastreadora_configuracao");
             NovaConfiguracao(9904, 1, null, "a");
             NovaConfiguracao(9904, 1, null, "b");
             long fica = NovaConfiguracao(9904, 2, null, "c");
