@@ -1,13 +1,8 @@
 // Jobs 6 e 7 (BI Apisul 200): importação e alertas pelo ExecutarProcedimento, servidos pelo
 // substituto de stubs/Servicos; os ramos que abortam (schema, URL), o erro do serviço e a retomada.
-using Npgsql;
 using System;
-using System.Configuration;
-using System.IO;
-using System.Net;
-using System.Net.Sockets;
-using System.Threading;
 using Xunit;
+using static MiveVo.Tests.Apoio;
 using Servico = Repositorio.Services.MiveVo.MiveVo;
 
 namespace MiveVo.Tests
@@ -15,7 +10,7 @@ namespace MiveVo.Tests
     [Collection("Banco")]
     public class ApisulTests
     {
-        static readonly string Url = IniciarSubstituto();
+        static readonly string Url = IniciarSubstituto(Dados, "apisul");
 
         // Registros de 2024-05-01 a 05-20; a retomada em 2024-05-01 00:00 corta a janela da
         // importação em 05-15 (fica de fora a SMP 40002) e a dos alertas em 05-05 (o de 05-06).
@@ -27,35 +22,6 @@ namespace MiveVo.Tests
                                                                      { 'numeroSMP': 40001, 'sequencia': 2, 'dataPrevista': '2024-05-02T18:00:00' } ] },
             'alerta': { 'campoData': 'dataAlerta', 'registros': [ { 'numeroSMP': 40001, 'codigoOcorrencia': 1, 'dataAlerta': '2024-05-01T11:15:00' },
                                                                  { 'numeroSMP': 40002, 'codigoOcorrencia': 2, 'dataAlerta': '2024-05-06T09:00:00' } ] } } } }";
-
-        static string IniciarSubstituto()
-        {
-            var livre = new TcpListener(IPAddress.Loopback, 0);
-            livre.Start();
-            int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
-            livre.Stop();
-            string arquivo = Path.GetTempFileName();
-            File.WriteAllText(arquivo, Dados.Replace('\'', '"'));
-            new Thread(() => ServicosSubstitutos.Program.Main(new[] { arquivo, porta.ToString() })) { IsBackground = true }.Start();
-            for (int i = 0; i < 100; i++)
-            {
-                try { new TcpClient("127.0.0.1", porta).Close(); break; }
-                catch (SocketException) { Thread.Sleep(100); }
-            }
-            return $"http://127.0.0.1:{porta}/apisul";
-        }
-
-        static object Sql(string sql, params object[] valores)
-        {
-            using (var conexao = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString))
-            {
-                conexao.Open();
-                var cmd = new NpgsqlCommand(sql, conexao);
-                for (int i = 0; i < valores.Length; i++)
-                    cmd.Parameters.AddWithValue("p" + i, valores[i]);
-                return cmd.ExecuteScalar();
-            }
-        }
 
         // Uma conta em homologação (ambienteemissao 2) com o token aceito; retomadas em 2024-05-01.
         static void Preparar(string token = "t", string retomada = "2024-05-01 00:00:00")
