@@ -106,6 +106,11 @@ BEGIN
         RETURN QUERY SELECT true, format('Veículo não localizado. Antena: %s, placa: %s.', pcNumeroAntena, pcVeiculo);
         RETURN;
     END IF;
+    IF EXISTS (SELECT 1 FROM public.veiculo_posicao p
+                WHERE p.idveiculo = vVeiculo.id AND p.dataposicao = pdDataPosicao) THEN
+        RETURN QUERY SELECT false, format('Posição do veículo %s já incluída.', vVeiculo.placa);
+        RETURN;
+    END IF;
     INSERT INTO public.veiculo_posicao (grupo, empresa, idveiculo, idrastreadora, idcontarastreadora,
         numeroantena, dataposicao, situacaoignicao, descricaoposicao, latitude, longitude, velocidade,
         distanciapercorrida)

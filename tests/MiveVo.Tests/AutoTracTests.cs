@@ -63,6 +63,10 @@ namespace MiveVo.Tests
             // Contas e veículos (sem tipo), duas posições (1), duas listas de mensagens (2).
             Assert.Equal("0,0,1,1,2,2", Sql("SELECT string_agg(tiporetorno::text, ',' ORDER BY tiporetorno) FROM rastreamento.rastreadora_retorno"));
             Assert.Equal("2024-05-01 11:00:00", Sql("SELECT idultimoregistromensagem FROM rastreamento.rastreadora_configuracao"));
+
+            // A próxima execução traz de novo a última posição de cada veículo: não é incluída outra vez.
+            Executar();
+            Assert.Equal(2L, Sql("SELECT count(*) FROM public.veiculo_posicao"));
         }
 
         [Theory]
