@@ -84,9 +84,6 @@ namespace MiveVo
                 Config.AppSettings.Settings.Add(pChave, pValor);
             }
             Config.Save();
-            // The sections already read stay cached until refreshed, so LerConfiguracao sees the
-            // new value.
-            ConfigurationManager.RefreshSection(pSecao == enuSecao.ConnectionString ? "connectionStrings" : "appSettings");
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 // Job 2: a instalação grava no .exe.config do serviço o ConnDB que o serviço lê.
 using Npgsql;
+using System;
 using System.Collections;
 using System.Configuration;
 using System.Configuration.Install;
@@ -41,11 +42,30 @@ namespace MiveVo.Tests
             new NpgsqlConnection(conexoes[0].ConnectionString).Dispose();
         }
 
+        // Como no serviço: o config gravado e o lido são o do MiveVo.exe (num domínio com esse config).
         [Fact]
         public void GravarConfiguracaoDepoisLerConfiguracaoDevolveOValor()
         {
-            global::MiveVo.ProjectInstaller.GravarConfiguracao("chaveTeste", "valor1", global::MiveVo.ProjectInstaller.enuSecao.AppSettings);
-            Assert.Equal("valor1", global::MiveVo.ProjectInstaller.LerConfiguracao("chaveTeste", global::MiveVo.ProjectInstaller.enuSecao.AppSettings));
+            string pasta = AppDomain.CurrentDomain.BaseDirectory;
+            var dominio = AppDomain.CreateDomain("servico", null, new AppDomainSetup { ApplicationBase = pasta, ConfigurationFile = Path.Combine(pasta, "MiveVo.exe.config") });
+            try
+            {
+                var configuracao = (Configuracao)dominio.CreateInstanceAndUnwrap(typeof(Configuracao).Assembly.FullName, typeof(Configuracao).FullName);
+                Assert.Equal("valor1", configuracao.GravarELer("chaveTeste", "valor1"));
+            }
+            finally
+            {
+                AppDomain.Unload(dominio);
+            }
+        }
+
+        public class Configuracao : MarshalByRefObject
+        {
+            public string GravarELer(string chave, string valor)
+            {
+                global::MiveVo.ProjectInstaller.GravarConfiguracao(chave, valor, global::MiveVo.ProjectInstaller.enuSecao.AppSettings);
+                return global::MiveVo.ProjectInstaller.LerConfiguracao(chave, global::MiveVo.ProjectInstaller.enuSecao.AppSettings);
+            }
         }
     }
 }
