@@ -562,14 +562,7 @@ namespace Repositorio.Services.MiveVo
                     ret = dalFunc.Executar(parFnc);
                 }
 
-                if (ret.erro)
-                {
-                    plog.GravarLog(enuTipoLog.ALERTA, this.ToString() + ".ProcessarRetornoPosicaoAutoTrac", ret.mensagem, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora);
-                }
-                else
-                {
-                    plog.GravarLog(enuTipoLog.INFORMACAO, this.ToString() + ".ProcessarRetornoPosicaoAutoTrac", ret.mensagem, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora);
-                }
+                GravarLogRetornoFuncao(ret.erro, ret.mensagem, ".ProcessarRetornoPosicaoAutoTrac", rastCfg, pCnpjCpfCodigoRastreadora, plog);
             }
             catch (Exception ex)
             {
@@ -638,14 +631,7 @@ namespace Repositorio.Services.MiveVo
 
                     fnc_rastreadora_processarmensagem ret = ProcessarMacro(pTransacao, parFnc);
 
-                    if (ret.erro)
-                    {
-                        plog.GravarLog(enuTipoLog.ALERTA, this.ToString() + ".ProcessarRetornoMensagensAutoTrac", ret.mensagem, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora);
-                    }
-                    else
-                    {
-                        plog.GravarLog(enuTipoLog.INFORMACAO, this.ToString() + ".ProcessarRetornoMensagensAutoTrac", ret.mensagem, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora);
-                    }
+                    GravarLogRetornoFuncao(ret.erro, ret.mensagem, ".ProcessarRetornoMensagensAutoTrac", rastCfg, pCnpjCpfCodigoRastreadora, plog);
 
                     if (objMacroAutoTrac.idControleImportacao > idMaiorMacroRecebida)
                     {
@@ -703,14 +689,7 @@ namespace Repositorio.Services.MiveVo
                     ret = dalFunc.Executar(parFnc);
                 }
 
-                if (ret.erro)
-                {
-                    plog.GravarLog(enuTipoLog.ALERTA, this.ToString() + ".ProcessarRetornoPosicaoAutoTracWS", ret.mensagem, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora);
-                }
-                else
-                {
-                    plog.GravarLog(enuTipoLog.INFORMACAO, this.ToString() + ".ProcessarRetornoPosicaoAutoTracWS", ret.mensagem, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora);
-                }
+                GravarLogRetornoFuncao(ret.erro, ret.mensagem, ".ProcessarRetornoPosicaoAutoTracWS", rastCfg, pCnpjCpfCodigoRastreadora, plog);
             }
             catch (Exception ex)
             {
@@ -746,14 +725,7 @@ namespace Repositorio.Services.MiveVo
 
                 fnc_rastreadora_processarmensagem ret = ProcessarMacro(pTransacao, parFnc);
 
-                if (ret.erro)
-                {
-                    plog.GravarLog(enuTipoLog.ALERTA, this.ToString() + ".ProcessarRetornoMensagemAutoTracWS", ret.mensagem, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora);
-                }
-                else
-                {
-                    plog.GravarLog(enuTipoLog.INFORMACAO, this.ToString() + ".ProcessarRetornoMensagemAutoTracWS", ret.mensagem, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora);
-                }
+                GravarLogRetornoFuncao(ret.erro, ret.mensagem, ".ProcessarRetornoMensagemAutoTracWS", rastCfg, pCnpjCpfCodigoRastreadora, plog);
             }
             catch (Exception ex)
             {
@@ -875,6 +847,15 @@ namespace Repositorio.Services.MiveVo
             {
                 plog.GravarLog(enuTipoLog.Erro, this.ToString() + ".ImportarAtualizarDadosIntegracao", null, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora, null, null, null, ex, EventoWindowsLog, EventoWindowsFonte);
             }
+        }
+
+        /// <summary>
+        /// Logs what a tracker database function answered for one record: an alert when it
+        /// refused it, information otherwise.
+        /// </summary>
+        private void GravarLogRetornoFuncao(bool pErro, string pMensagem, string pOrigem, rastreadora_configuracao rastCfg, string pCnpjCpfCodigoRastreadora, LogIncluir plog)
+        {
+            plog.GravarLog(pErro ? enuTipoLog.ALERTA : enuTipoLog.INFORMACAO, this.ToString() + pOrigem, pMensagem, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora);
         }
 
         /// <summary>
