@@ -1,6 +1,7 @@
 -- Dados de exemplo para rodar o serviço contra os substitutos de stubs/Servicos
--- (dados-exemplo.json, porta 18085): uma configuração AutoTrac (ATIC API), uma Raster e uma
--- gerenciadora de risco Apisul. Carregado por iniciar.sh depois de database/setup.sh.
+-- (dados-exemplo.json, porta 18085) e stubs/AutoTracSqlServer (porta 11433): uma configuração AutoTrac
+-- pela ATIC API, uma AutoTrac pelo banco SQL Server, uma Raster e uma gerenciadora de risco Apisul.
+-- Carregado por iniciar.sh depois de database/setup.sh.
 INSERT INTO rastreamento.rastreadora (id, cnpjcpfcodigo) VALUES (1, 'AUTOTRAC'), (2, 'RASTER');
 
 INSERT INTO rastreamento.rastreadora_urlwebservice (idrastreadora, urlproducao) VALUES
@@ -12,6 +13,10 @@ INSERT INTO rastreamento.rastreadora_configuracao (grupo, empresa, idrastreadora
     idultimoregistromensagem, ambienteemissao) VALUES
     (1, 1, 1, 5, 'usuario.exemplo', 'senha.exemplo', 'chave-assinatura-exemplo', 1, 1, '2024-05-01 08:00:00', 1),
     (1, 1, 2, 5, 'login.exemplo', 'senha.exemplo', NULL, 0, 1, NULL, 1);
+
+INSERT INTO rastreamento.rastreadora_configuracao (grupo, empresa, idrastreadora, tiposervidorintegracao,
+    hostbancodados, nomebancodados, usuario, senha, integrarposicaoveiculo, ambienteemissao) VALUES
+    (1, 1, 1, 1, '127.0.0.1,11433', 'autotrac', 'autotrac', 'autotrac', 1, 1);
 
 INSERT INTO public.veiculo (placa, cnpjcpfcodigorastreador, ativoinativo, numeroantena, codigocontarastreadora,
     integrarposicionamentorastreadora) VALUES

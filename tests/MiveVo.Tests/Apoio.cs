@@ -1,6 +1,7 @@
-// Apoio dos testes de banco: SQL direto no mivevo_teste, o substituto de stubs/Servicos numa porta
-// livre e uma execução do serviço até o fim das suas threads.
+// Apoio dos testes de banco: SQL direto no mivevo_teste, os substitutos de stubs/ em portas
+// livres e uma execução do serviço até o fim das suas threads.
 using Npgsql;
+using System;
 using System.Configuration;
 using System.IO;
 using System.Net;
@@ -14,20 +15,26 @@ namespace MiveVo.Tests
     {
         public static string IniciarSubstituto(string dados, string servico)
         {
+            string arquivo = Path.GetTempFileName();
+            File.WriteAllText(arquivo, dados.Replace('\'', '"'));
+            int porta = IniciarPrograma(p => ServicosSubstitutos.Program.Main(new[] { arquivo, p.ToString() }));
+            return $"http://127.0.0.1:{porta}/{servico}";
+        }
+
+        // Roda o Main de um substituto numa thread, numa porta livre de 127.0.0.1, até ele aceitar conexões.
+        public static int IniciarPrograma(Action<int> programa)
+        {
             var livre = new TcpListener(IPAddress.Loopback, 0);
             livre.Start();
             int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
             livre.Stop();
-            string arquivo = Path.GetTempFileName();
-            File.WriteAllText(arquivo, dados.Replace('\'', '"'));
-            new Thread(() => ServicosSubstitutos.Program.Main(new[] { arquivo, porta.ToString() })) { IsBackground = true }.Start();
-            // Espera o substituto aceitar conexões.
+            new Thread(() => programa(porta)) { IsBackground = true }.Start();
             for (int i = 0; i < 100; i++)
             {
                 try { new TcpClient("127.0.0.1", porta).Close(); break; }
                 catch (SocketException) { Thread.Sleep(100); }
             }
-            return $"http://127.0.0.1:{porta}/{servico}";
+            return porta;
         }
 
         public static object Sql(string sql, params object[] valores)

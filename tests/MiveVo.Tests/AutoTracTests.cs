@@ -1,16 +1,9 @@
 // Jobs 3 e 4 (AutoTrac): a API ATIC de ponta a ponta pelo ExecutarProcedimento, servida pelo
-// substituto de stubs/Servicos; os ramos de validação do driver; os lotes do SQL Server da AutoTrac.
-using Repositorio.DAL.Contexto;
-using Repositorio.DAL.Repositorios;
-using Repositorio.Services.Maintenance;
+// substituto de stubs/Servicos; os ramos de validação do driver; o SQL Server da AutoTrac pelo
+// substituto de stubs/AutoTracSqlServer (banco de autotrac.sql).
 using Repositorio.Services.Maintenance.Enums;
-using System;
-using System.Collections.Generic;
-using System.Reflection;
 using Xunit;
 using static MiveVo.Tests.Apoio;
-using AT = Repositorio.Services.MiveVo.AutoTrac.AutoTrac;
-using Servico = Repositorio.Services.MiveVo.MiveVo;
 
 namespace MiveVo.Tests
 {
@@ -20,6 +13,7 @@ namespace MiveVo.Tests
         const string Codigo = "AUTOTRAC-TESTE";
         static readonly long IdAutoTrac = (long)enuRastreadora.AUTOTRAC;
         static readonly string Url = IniciarSubstituto(Dados, "autotrac");
+        static readonly string HostSqlServer = "127.0.0.1," + IniciarPrograma(p => AutoTracSqlServer.Program.Main(new[] { p.ToString() }));
 
         // Uma conta (Number 77, Code 101) com dois veículos; o marcador 2024-05-01 08:00:00 abre a
         // janela de mensagens até 11:00, deixando a 7002 de fora.
@@ -76,10 +70,11 @@ namespace MiveVo.Tests
         [InlineData("UPDATE rastreamento.rastreadora_configuracao SET importardadosauxiliares = 0; DELETE FROM public.veiculo WHERE id = 2", "identificar o código integração da conta")]
         [InlineData("UPDATE rastreamento.rastreadora_configuracao SET tiposervidorintegracao = 1, nomebancodados = 'b'", "Host para acesso ao banco de dados sqlServer")]
         [InlineData("UPDATE rastreamento.rastreadora_configuracao SET tiposervidorintegracao = 1, hostbancodados = 'h'", "nome para acesso ao banco de dados sqlServer")]
+        [InlineData("UPDATE rastreamento.rastreadora_configuracao SET tiposervidorintegracao = 1, hostbancodados = '{host}', nomebancodados = 'autotrac', usuario = 'autotrac', senha = 'errada'", "Não foi possível conectar no banco sqlServer")]
         public void Validacao_grava_seu_log_e_nenhum_dado(string alteracao, string mensagem)
         {
             Preparar();
-            Sql(alteracao);
+            Sql(alteracao.Replace("{host}", HostSqlServer));
             Executar();
 
             Assert.Equal(1L, Sql("SELECT count(*) FROM manutencao.logservico WHERE origem LIKE '%ExecutarProcedimentoAutoTrac%' AND mensagem LIKE @p0", "%" + mensagem + "%"));
@@ -88,30 +83,23 @@ namespace MiveVo.Tests
         }
 
         [Fact]
-        public void SqlServer_lotes_de_posicoes_e_macros_gravam_e_avancam_o_marcador_MAC()
+        public void SqlServer_pelo_substituto_grava_a_ultima_posicao_por_IIPOS_ID_e_as_macros_e_avanca_o_marcador_MAC()
         {
             Preparar();
-            var servico = new Servico();
-            servico.ParametroSistema.gravarRetornoRastreadora = true;
-            var transacao = new Transacao();
-            var rastCfg = new rastreadora_configuracaoRepositorio(transacao.getContext()).Find(1L);
-            var log = new LogIncluir(enuCodigoServico.SATELITE_MIVEVO, "MiveVo", "ServicoProcessarEventoVeiculo");
-            var posicoes = new AT.RetornoAutoTracSqlServer { Registros = new List<AT.registroSqlServer> {
-                new AT.registroSqlServer { NumeroAntena = "1000001", DtEvento = new DateTime(2024, 5, 1, 9, 0, 0), SituacaoIgnicao = 1, Velocidade = 50, DescricaoPosicao = "A" },
-                new AT.registroSqlServer { NumeroAntena = "1000002", DtEvento = new DateTime(2024, 5, 1, 9, 5, 0), Velocidade = 30, DescricaoPosicao = "B" } } };
-            var macros = new AT.RetornoAutoTracSqlServer { Registros = new List<AT.registroSqlServer> {
-                new AT.registroSqlServer { NumeroAntena = "1000001", DtEvento = new DateTime(2024, 5, 1, 9, 0, 0), idControleImportacao = 41, IdRegistroRastreamento = "77.1000001.5", CodigoComandoMacro = "3.1", MensagemMacro = "X" },
-                new AT.registroSqlServer { NumeroAntena = "1000002", DtEvento = new DateTime(2024, 5, 1, 9, 5, 0), idControleImportacao = 42, IdRegistroRastreamento = "77.1000002.6", CodigoComandoMacro = "3.1", MensagemMacro = "Y" } } };
+            Sql(@"UPDATE rastreamento.rastreadora_configuracao SET tiposervidorintegracao = 1, hostbancodados = @p0,
+                  nomebancodados = 'autotrac', usuario = 'autotrac', senha = 'autotrac'", HostSqlServer);
+            Executar();
 
-            foreach (var (metodo, lote) in new[] { ("ProcessarRetornoPosicoesAutoTrac", posicoes), ("ProcessarRetornoMensagensAutoTrac", macros) })
-                typeof(Servico).GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(servico, new object[] { rastCfg, Codigo, lote, transacao, log });
-            transacao.Dispose();
+            // Dados de stubs/AutoTracSqlServer/autotrac.sql: IIPOS_ID 5 (antena 1000001) e 4 (1000002), IIRTN_ID 501 a 504.
+            Assert.Equal("1000001 1 70,1000002 1 62", Sql("SELECT string_agg(concat_ws(' ', numeroantena, situacaoignicao, velocidade), ',' ORDER BY numeroantena) FROM public.veiculo_posicao"));
+            Assert.Equal("101.1000001.11 1.1,101.1000001.13 5.2,101.1000002.12 1.1,101.1000002.14 9.1",
+                Sql("SELECT string_agg(idregistrorastreadora || ' ' || codigocomandomacro, ',' ORDER BY idregistrorastreadora) FROM public.ocorrenciarastreamento"));
+            Assert.Equal("504", Sql("SELECT ultimoid FROM rastreamento.fnc_rastreadora_ultimoidretornar(1, 1, @p0, @p1::integer, 1::bigint, 'MAC', 'RET', NULL)", Codigo, IdAutoTrac));
 
-            Assert.Equal("1000001 1 50,1000002 2 30", Sql("SELECT string_agg(concat_ws(' ', numeroantena, situacaoignicao, velocidade), ',' ORDER BY numeroantena) FROM public.veiculo_posicao"));
-            Assert.Equal("77.1000001.5,77.1000002.6", Sql("SELECT string_agg(idregistrorastreadora, ',' ORDER BY idregistrorastreadora) FROM public.ocorrenciarastreamento"));
-            Assert.Equal("1,2", Sql("SELECT string_agg(tiporetorno::text, ',' ORDER BY tiporetorno) FROM rastreamento.rastreadora_retorno"));
-            // O marcador avançado é o que ExecutarProcedimentoAutoTrac lê ("MAC"/"RET").
-            Assert.Equal("42", Sql("SELECT ultimoid FROM rastreamento.fnc_rastreadora_ultimoidretornar(1, 1, @p0, @p1::integer, 1::bigint, 'MAC', 'RET', NULL)", Codigo, IdAutoTrac));
+            // Depois do marcador não há macro: a segunda execução não traz mensagem alguma.
+            Executar();
+            Assert.Equal(1L, Sql("SELECT count(*) FROM rastreamento.rastreadora_retorno WHERE tiporetorno = 2"));
+            Assert.Equal(4L, Sql("SELECT count(*) FROM public.ocorrenciarastreamento"));
         }
     }
 }
