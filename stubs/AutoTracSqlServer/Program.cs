@@ -20,7 +20,7 @@ namespace AutoTracSqlServer
     public class Program
     {
         // Tipos de pacote TDS.
-        const byte PacoteLote = 0x01, PacoteResposta = 0x04, PacoteAtencao = 0x06, PacoteLogin = 0x10, PacotePreLogin = 0x12;
+        const byte PacoteLote = 0x01, PacoteResposta = 0x04, PacoteLogin = 0x10, PacotePreLogin = 0x12;
 
         // Tipos de coluna TDS usados nas respostas.
         const byte TipoInteiro = 0x26, TipoFlutuante = 0x6D, TipoDataHora = 0x6F, TipoTexto = 0xE7;
@@ -66,8 +66,6 @@ namespace AutoTracSqlServer
                             Enviar(rede, Login(mensagem, out conexao));
                         else if (tipo == PacoteLote && conexao != null)
                             Enviar(rede, Lote(mensagem, conexao));
-                        else if (tipo == PacoteAtencao)
-                            Enviar(rede, Done(0x0020, 0));
                         else
                             Enviar(rede, Erro(4002, 16, "Pacote TDS não atendido pelo substituto: 0x" + tipo.ToString("X2")));
                     }
