@@ -15,6 +15,7 @@ namespace MiveVo
     public class MiveVo : ServiceBase
     {
         private bool bNonStop = true;
+        private readonly ManualResetEvent sinalParada = new ManualResetEvent(false);
         private Thread threadServico;
         private System.ComponentModel.IContainer components = null;
 
@@ -49,9 +50,10 @@ namespace MiveVo
 
         protected override void OnStop()
         {
-            // Join blocks until the loop exits, which can include waiting out a procedure run and
-            // a pause already in progress.
+            // Join blocks until the loop exits, which can include waiting out a procedure run
+            // already in progress; the signal cuts a pause short.
             bNonStop = false;
+            sinalParada.Set();
             threadServico.Join();
         }
 
@@ -79,7 +81,7 @@ namespace MiveVo
                 if (bNonStop)
                 {
                     // The interval is read before every pause.
-                    Thread.Sleep(BuscaTempoPadrao(_Servico.ParametroSistema.TempoPadraoProcessamento));
+                    sinalParada.WaitOne(BuscaTempoPadrao(_Servico.ParametroSistema.TempoPadraoProcessamento));
                 }
             }
 
