@@ -70,7 +70,7 @@ namespace Repositorio.DAL.Repositorios
             SQL.AppendFormat("WHERE notafiscalsaida.dtinc >= '{0}' ", dtAnteriorBuscar.ToString("yyyy-MM-dd"));
 
  
-            if (pTipoInclusao != null)
+            if (pTipoInclusao != null && SQLTipoInclusao.Length > 0)
             {
                 SQL.AppendFormat(" AND ({0}) ", SQLTipoInclusao.ToString());
             }
@@ -125,7 +125,7 @@ namespace Repositorio.DAL.Repositorios
             SQL.Append("FROM notafiscalsaida ");
             SQL.AppendFormat("WHERE notafiscalsaida.dtinc >= '{0}' ", dtAnteriorBuscar.ToString("yyyy-MM-dd"));
 
-            if (pTipoInclusao != null)
+            if (pTipoInclusao != null && SQLTipoInclusao.Length > 0)
             {
                 SQL.AppendFormat(" AND ({0}) ", SQLTipoInclusao.ToString());
             }
