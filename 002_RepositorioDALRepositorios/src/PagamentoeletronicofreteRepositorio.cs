@@ -75,7 +75,7 @@ namespace Repositorio.DAL.Repositorios
             SQL.Append("AND pagamentoeletronicofrete.ixlanor = 2 ");
             SQL.AppendFormat("AND pagamentoeletronicofrete.dtinc >= '{0}' ", dtAnteriorBuscar.ToString("yyyy-MM-dd"));
 
-            if (pTipoInclusao != null)
+            if (pTipoInclusao != null && SQLTipoInclusao.Length > 0)
             {
                 SQL.AppendFormat(" AND ({0}) ", SQLTipoInclusao.ToString());
             }
@@ -90,9 +90,12 @@ namespace Repositorio.DAL.Repositorios
             SQL.Append("AND pagamentoeletronicofrete.semaforo = 1 ");
             SQL.Append("AND pagamentoeletronicofrete.ixlanor = 1 ");
             SQL.AppendFormat("AND pagamentoeletronicofrete.dtinc >= '{0}' ", dtAnteriorBuscar.ToString("yyyy-MM-dd"));
-            SQL.AppendFormat(" AND ({0}) ", SQLSituacaoPEF.ToString());
+            if (SQLSituacaoPEF.Length > 0)
+            {
+                SQL.AppendFormat(" AND ({0}) ", SQLSituacaoPEF.ToString());
+            }
 
-            if (pTipoInclusao != null)
+            if (pTipoInclusao != null && SQLTipoInclusao.Length > 0)
             {
                 SQL.AppendFormat(" AND ({0}) ", SQLTipoInclusao.ToString());
             }
