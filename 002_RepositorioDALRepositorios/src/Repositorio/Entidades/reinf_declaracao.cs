@@ -5,10 +5,10 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace Repositorio.Entidades
 {
     /// <summary>
-    /// Mapped to table administradorapef_configuracao in schema ixlanor; Entity Framework reads
-    /// and writes this class through that name, not through the class or file name.
+    /// Mapped to table reinf_declaracao in schema ixlanor; Entity Framework reads
+    /// and writes this class through that name, not through the file name.
     /// </summary>
-    [Table("administradorapef_configuracao", Schema = "ixlanor")]
+    [Table("reinf_declaracao", Schema = "ixlanor")]
     public class reinf_declaracao
     {
         /// <summary>
