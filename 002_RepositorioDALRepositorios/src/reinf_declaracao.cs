@@ -3,7 +3,7 @@ namespace Repositorio.Entidades.Repositorios
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel.DataAnnotations.Schema;
 
-    [Table("administradorapef_configuracao", Schema = "ixlanor")]
+    [Table("reinf_declaracao", Schema = "ixlanor")]
     public class reinf_declaracao
     {
         /// <summary>
