@@ -42,6 +42,8 @@ namespace Repositorio.Services.MiveVo.Apisul
 
             /************************************/
             retornoWSApisul retornoWS = new retornoWSApisul();
+            HttpClient client = null;
+            HttpResponseMessage response = null;
             /************************************/
             try
             {
@@ -56,9 +58,8 @@ namespace Repositorio.Services.MiveVo.Apisul
                     cTipoRequisicao = "GET";
 
                 /************************************/
-                HttpClient client = new HttpClient();
+                client = new HttpClient();
                 client.Timeout = TimeSpan.FromMilliseconds(300000);
-                HttpResponseMessage response = null;
 
                 /************************************/
                 if (cTipoRequisicao == "GET")
@@ -133,6 +134,13 @@ namespace Repositorio.Services.MiveVo.Apisul
                 var StackTrace = ex.StackTrace == null ? "" : ex.StackTrace.ToString();
                 retornoWS.erro = true;
                 retornoWS.mensagem = string.Format("Message: {0},{1} InnerException: {2},{3} StackTrace: {4}.", mensagemErro, System.Environment.NewLine, InnerException, System.Environment.NewLine, StackTrace);
+            }
+            finally
+            {
+                if (response != null)
+                    response.Dispose();
+                if (client != null)
+                    client.Dispose();
             }
             return retornoWS;
         }
