@@ -134,7 +134,7 @@ namespace Repositorio.Services.MiveVo.AutoTracWS
 
                 retornoWS.xmlEnvio = cUrl;
 
-                // A fresh HttpClient is created per call and never disposed here.
+                // A fresh HttpClient is created per call and disposed when the request finishes.
                 HttpClient client = new HttpClient();
 
                 HttpResponseMessage response =null;
@@ -209,6 +209,7 @@ namespace Repositorio.Services.MiveVo.AutoTracWS
                     {
                         response.Dispose();
                     }                    
+                    client.Dispose();
                 }
             }
             catch (Exception ex)
