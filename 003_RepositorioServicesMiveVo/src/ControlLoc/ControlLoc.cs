@@ -38,9 +38,9 @@ namespace Repositorio.Services.MiveVo.ControlLoc
         [System.Xml.Serialization.XmlElement("DataHoraEmissao")]
         public string DataHoraEmissaoString
         {
-            // The write side uses the current culture's default format, not "dd/MM/yyyy HH:mm:ss".
-            // Serialized output may therefore not parse back through the setter.
-            get { return DataHoraEmissao.ToString(); }
+            // The write side uses the same fixed "dd/MM/yyyy HH:mm:ss" format as the setter.
+            // Serialized output therefore parses back through the setter.
+            get { return DataHoraEmissao.ToString("dd/MM/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture); }
             set
             {
                 // Requires exactly "dd/MM/yyyy HH:mm:ss", for example "05/03/2021 14:07:09". Any
@@ -63,7 +63,7 @@ namespace Repositorio.Services.MiveVo.ControlLoc
         [System.Xml.Serialization.XmlElement("DataHoraEvento")]
         public string DataHoraEventoString
         {
-            get { return DataHoraEvento.ToString(); }
+            get { return DataHoraEvento.ToString("dd/MM/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture); }
             set
             {
                 // Same fixed format and the same failure on other input as the emission date.
