@@ -42,10 +42,9 @@ namespace Repositorio.Services.MiveVo.Onix
         {
             get
             {
-                // Writes the date in the current culture's default format, with no offset. Output
-                // from machines with different culture settings can differ, and may not parse back
-                // the same way.
-                return this.dt.ToString();
+                // Writes the date in the invariant round-trip (ISO 8601) format, so output does not
+                // depend on the machine's culture settings.
+                return this.dt.ToString("o", System.Globalization.CultureInfo.InvariantCulture);
             }
             set
             {
@@ -64,14 +63,14 @@ namespace Repositorio.Services.MiveVo.Onix
         public System.DateTime dtinc { get; set; }
 
         /// <summary>
-        /// Maps the "dtinc" element, using the same culture and offset rules as dtString.
+        /// Maps the "dtinc" element, using the same format and offset rules as dtString.
         /// </summary>
         [XmlElement("dtinc")]
         public string dtincString
         {
             get
             {
-                return this.dtinc.ToString();
+                return this.dtinc.ToString("o", System.Globalization.CultureInfo.InvariantCulture);
             }
             set
             {
@@ -395,7 +394,7 @@ namespace Repositorio.Services.MiveVo.Onix
         public System.DateTime dt { get; set; }
 
         /// <summary>
-        /// Culture-dependent formatting on output, and offset-dropping parsing on input, the same
+        /// Invariant round-trip formatting on output, and offset-dropping parsing on input, the same
         /// as CaixaPreta.dtString.
         /// </summary>
         [System.Xml.Serialization.XmlElement("dt")]
@@ -403,7 +402,7 @@ namespace Repositorio.Services.MiveVo.Onix
         {
             get
             {
-                return this.dt.ToString();
+                return this.dt.ToString("o", System.Globalization.CultureInfo.InvariantCulture);
             }
             set
             {
