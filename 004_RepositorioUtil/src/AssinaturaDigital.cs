@@ -140,9 +140,9 @@ namespace Repositorio.Util
 
                         // Provider type 24 is the RSA provider with SHA-256 support; the key is
                         // re-imported into it because a key held by another provider type may
-                        // refuse SHA-256 signing. The named container persists in the user's key
-                        // store across calls.
-                        var privateKey = new RSACryptoServiceProvider(new CspParameters(24) { KeyContainerName = "XML_DISG_RSA_KEY" });
+                        // refuse SHA-256 signing. Each call uses its own temporary, non-persisted
+                        // key container.
+                        var privateKey = new RSACryptoServiceProvider(new CspParameters(24));
 
                         // This export needs a certificate whose private key is marked exportable;
                         // otherwise a CryptographicException is raised here.
