@@ -86,15 +86,14 @@ namespace Repositorio.Util
                 conn.Found = false;
                 return conn;
             }
-            // Each of these values has to exist, because calling ToString on a missing value
-            // throws.
-            conn.Database = key.GetValue("Database").ToString();
-            conn.Host = key.GetValue("Servername").ToString();
-            conn.Password = key.GetValue("Password").ToString();
+            // A missing value is read as an empty string.
+            conn.Database = Convert.ToString(key.GetValue("Database"));
+            conn.Host = Convert.ToString(key.GetValue("Servername"));
+            conn.Password = Convert.ToString(key.GetValue("Password"));
             // A Port value that does not parse keeps the default of 5432.
-            if (Int32.TryParse(key.GetValue("Port").ToString(), out port))
+            if (Int32.TryParse(Convert.ToString(key.GetValue("Port")), out port))
                 conn.Port = port;
-            conn.Username = key.GetValue("Username").ToString();
+            conn.Username = Convert.ToString(key.GetValue("Username"));
             return conn;
         }
 
@@ -114,15 +113,14 @@ namespace Repositorio.Util
 
         public static bool DSNExists(string dsnName)
         {
-            RegistryKey key = Registry.LocalMachine.CreateSubKey(ODBC_INI_REG_PATH + dsnName);
+            RegistryKey key = Registry.LocalMachine.OpenSubKey(ODBC_INI_REG_PATH + dsnName);
             if (key == null)
                 key = Registry.CurrentUser.OpenSubKey(ODBC_INI_REG_PATH + dsnName);
             if (key == null)
                 return false;
 
-            // This looks for a value named after the DSN inside its own key, not for the key
-            // itself.
-            return key.GetValue(dsnName) != null;
+            // The DSN key itself was found.
+            return true;
         }
 
         public static string[] GetInstalledDrivers(Source source)
@@ -130,9 +128,9 @@ namespace Repositorio.Util
             RegistryKey regkey = null;
             List<string> drivers = new List<string>();
             if (source == Source.CurrentUser)
-                regkey = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\ODBC\ODBCINST.INI\ODBC Drivers");
+                regkey = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\ODBC\ODBCINST.INI\ODBC Drivers");
             else
-                regkey = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\ODBC\ODBCINST.INI\ODBC Drivers");
+                regkey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\ODBC\ODBCINST.INI\ODBC Drivers");
             if (regkey == null)
                 return drivers.ToArray();
             string[] valueNames = regkey.GetValueNames();
