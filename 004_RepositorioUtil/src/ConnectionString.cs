@@ -275,10 +275,10 @@ namespace Repositorio.Util
             // SqlConnectionStringBuilder normalizes keys, e.g. "User ID" and "Initial Catalog",
             // which the SQL Server parser below expects.
             System.Data.SqlClient.SqlConnectionStringBuilder sqlBuilder = new System.Data.SqlClient.SqlConnectionStringBuilder();
-            sqlBuilder.UserID = Usuario;
-            sqlBuilder.Password = Senha;
-            sqlBuilder.DataSource = Servidor;
-            sqlBuilder.InitialCatalog = NomeBanco;
+            sqlBuilder.UserID = Usuario ?? "";
+            sqlBuilder.Password = Senha ?? "";
+            sqlBuilder.DataSource = Servidor ?? "";
+            sqlBuilder.InitialCatalog = NomeBanco ?? "";
             return sqlBuilder.ToString();
         }
 
@@ -369,11 +369,10 @@ namespace Repositorio.Util
 
         private string ExtractAndRemove(ref string pConnString, params string[] pNomeParam)
         {
-            // Values may contain only letters, digits, '_', '.' and '/', so a password like "a@b"
-            // is cut at '@' and the remaining text stays in the string. Alternatives run
+            // Values run up to the next ';'. Alternatives run
             // unanchored and left to right, so "user" also matches inside "Username=x". Names go
             // in unescaped, so a space in "User Id" is literal.
-            Regex regex = new Regex(string.Format("({0})=(?<valor>[0-9a-zA-Z_./]*);?", string.Join("|", pNomeParam)), RegexOptions.IgnoreCase);
+            Regex regex = new Regex(string.Format("({0})=(?<valor>[^;]*);?", string.Join("|", pNomeParam)), RegexOptions.IgnoreCase);
             string valor = regex.Match(pConnString).Groups["valor"].Value;
             // Every occurrence is removed, but only the first value is returned.
             pConnString = regex.Replace(pConnString, "").Trim();
