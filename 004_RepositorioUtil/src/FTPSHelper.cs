@@ -104,7 +104,7 @@ namespace Repositorio.Util
                 ftpClient.Connect();
                 ftpClient.SetWorkingDirectory(this.Path);
 
-                status = ftpClient.DownloadFile(fileName, this.Path, FtpLocalExists.Overwrite, FtpVerify.None, null);
+                status = ftpClient.DownloadFile(fileName, fileName, FtpLocalExists.Overwrite, FtpVerify.None, null);
 
                 ftpClient.Disconnect();
             }
@@ -164,7 +164,7 @@ namespace Repositorio.Util
                 ftpClient.EncryptionMode = this.EncryptionMode;
                 ftpClient.Connect();
 
-                ftpClient.SetWorkingDirectory(remoteFilePath);
+                ftpClient.SetWorkingDirectory(this.Path);
                 status = ftpClient.DownloadFile(localFilePath, remoteFilePath, FtpLocalExists.Overwrite, FtpVerify.None, null);
 
                 ftpClient.Disconnect();
