@@ -229,6 +229,7 @@ namespace Repositorio.Util
                 else
                 {
                     //arquivo com atualização
+                    itemCarregado.Parents = null;
                     requestUpload = this.servico.Files.Update(itemCarregado, procurarArquivos.First(), stream, itemCarregado.MimeType);
                     requestUpload.Upload();
                 }
@@ -467,6 +468,7 @@ namespace Repositorio.Util
                 {                    
                     cStackTrace = err.StackTrace.ToString();
                 }
+                throw;
             }                                 
         }
     }
