@@ -55,7 +55,7 @@ namespace Repositorio.Util
         public LateBindingHelper(object pOriginalObject)
         {
             // Every later lookup uses this runtime type, not the declared type of the argument.
-            this.originalType = pOriginalObject.GetType();
+            this.originalType = (pOriginalObject ?? this.originalObject).GetType();
 
             if (pOriginalObject == null)
             {
