@@ -32,7 +32,7 @@ namespace Repositorio.Util.Mail
         public SslProtocols SslProtocols { get; set; }
         public override bool connect(string servidor)
         {
-            return this.connect(servidor, 110);
+            return this.connect(servidor, 25);
         }
         public override bool connect(string servidor, int? porta)
         {
