@@ -107,12 +107,14 @@ namespace Repositorio.Util
         }
 
         /// <summary>
-        /// The pattern is anchored at both ends so it must match the whole value; for example
-        /// "\d{3}" becomes "^\d{3}$" and rejects "1234".
+        /// The pattern is grouped and anchored at both ends so it must match the whole value; for example
+        /// "\d{3}" becomes "^(?:\d{3})$" and rejects "1234".
         /// </summary>
         public Boolean ValidatePattern(String regularExpression)
         {
             String value = this.GetStringValue() ?? "";
+
+            regularExpression = "(?:" + regularExpression + ")";
 
             if (!regularExpression.StartsWith("^"))
                 regularExpression = "^" + regularExpression;
