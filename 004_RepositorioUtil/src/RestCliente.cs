@@ -237,9 +237,9 @@ namespace Repositorio.Util
             {
                 foreach (var param in this.parametros.Where(x => x.tipo == TipoParametro.HEADER))
                 {
-                    // Dictionary.Add throws ArgumentException when the same header name appears
-                    // twice in parametros or when this method runs again for the same instance.
-                    headerParametros.Add(param.nome, param.valor);
+                    // A repeated header name, from duplicate entries or from a repeated call,
+                    // keeps the last value given.
+                    headerParametros[param.nome] = param.valor;
                 }
             }
             //Itera parametros do tipo cookie
@@ -247,9 +247,9 @@ namespace Repositorio.Util
             {
                 foreach (var param in this.parametros.Where(x => x.tipo == TipoParametro.COOKIE))
                 {
-                    // Dictionary.Add throws ArgumentException on a repeated cookie name, whether
-                    // from duplicate entries or from a repeated call.
-                    cookieParametros.Add(param.nome, param.valor);
+                    // A repeated cookie name, whether from duplicate entries or from a repeated
+                    // call, keeps the last value given.
+                    cookieParametros[param.nome] = param.valor;
                 }
             }
             //Parametros para construção de Key, Value Url encoded
@@ -302,11 +302,11 @@ namespace Repositorio.Util
         X509Certificate2 BuscaCertificado()
         {
             // Raw certificate bytes in certificado take precedence over any store lookup.
-            // senhaCertificado is not used here, so the bytes are loaded without a password.
+            // senhaCertificado is passed as the password for the bytes, and may be null.
             X509Certificate2 x509cert = new X509Certificate2();
             if (certificado != null)
             {
-                x509cert = new X509Certificate2(certificado);
+                x509cert = new X509Certificate2(certificado, senhaCertificado);
             }
             else
             {
@@ -365,12 +365,12 @@ namespace Repositorio.Util
             RestRetorno resultado = new RestRetorno();
             // MontaParametro() with no type fills both headerParametros and cookieParametros.
             // Those dictionaries live on the instance, so a second request from the same object
-            // adds the same names again and Dictionary.Add throws ArgumentException.
+            // sets the same names again.
             string resources = this.MontaParametro().TrimStart('/').TrimStart('\\');
             string endPointMonta = null;
             if (!string.IsNullOrEmpty(resources))
             {
-                endPointMonta = this.endPoint.TrimEnd('/').TrimEnd('\\') + (string.IsNullOrEmpty(resources) ? "" : resources);
+                endPointMonta = this.endPoint.TrimEnd('/').TrimEnd('\\') + (string.IsNullOrEmpty(resources) ? "" : "/" + resources);
             }
             else
             {
@@ -497,9 +497,8 @@ namespace Repositorio.Util
                         foreach (Cookie cookie in CookieContainer.GetCookies(new Uri(endPointMonta)).Cast<Cookie>())
                         {
                             // cookies is a public dictionary kept across calls. A cookie name
-                            // already present makes Add throw, and the request is then reported as
-                            // ERRO.
-                            cookies.Add(cookie.Name, cookie.Value);
+                            // already present has its value replaced.
+                            cookies[cookie.Name] = cookie.Value;
                         }
                         // Only 200, 201 and 202 count as OK. Any other 2xx passes
                         // EnsureSuccessStatusCode but is marked ERRO.
@@ -565,6 +564,12 @@ namespace Repositorio.Util
                 // Base64 value with no scheme.
                 request.Headers.Add("Authorization", authorization);
             }
+            if (pSpecifySecurityProtocolType)
+            {
+                // The protocol is set before the request stream is opened for POST. This is the
+                // same process-wide setting as in the HttpClient path.
+                ServicePointManager.SecurityProtocol = pSecurityProtocolType;
+            }
             // The url-encoded pairs are collected here but only postDados is written as the body
             // in this path.
             this.MontaParametro(TipoParametro.URLENCODED);//monta parametros do tipo keyvalues
@@ -582,12 +587,6 @@ namespace Repositorio.Util
                     writeStream.Flush();
                     writeStream.Close();
                 }
-            }
-            if (pSpecifySecurityProtocolType)
-            {
-                // The protocol is set after the request stream may already have been opened for
-                // POST. This is the same process-wide setting as in the HttpClient path.
-                ServicePointManager.SecurityProtocol = pSecurityProtocolType;
             }
             // GetResponse throws WebException for 4xx and 5xx, and this method has no catch. Those
             // errors reach the caller as exceptions instead of an ERRO result.
