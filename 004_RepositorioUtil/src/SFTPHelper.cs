@@ -53,7 +53,7 @@ namespace Repositorio.Util
             var uri = new Uri(sftpPathCombine(enderecoSFtp, caminhoPastaSFtp));
             this.enderecoSFtp = uri.Host;
             this.caminhoPastaSFtp = caminhoPastaSFtp;
-            this.portaSFtp = portaSFtp ?? uri.Port.ToString();
+            this.portaSFtp = portaSFtp ?? (uri.Port == -1 ? "22" : uri.Port.ToString());
 
             this.usuarioSFtp = usuarioSFtp;
             this.senhaSFtp = senhaSFtp;
@@ -151,8 +151,8 @@ namespace Repositorio.Util
             }
             catch (SftpPermissionDeniedException erropasta)
             {
-                new Exception("Acesso negado a pasta " + caminhoPastaSFtp, erropasta);
-                return;
+                fileStream.Close();
+                throw new Exception("Acesso negado a pasta " + caminhoPastaSFtp, erropasta);
             }
         }
 
@@ -167,7 +167,7 @@ namespace Repositorio.Util
             var fileSize = buscaTamanhoArquivo(filePathComb);
             if (fileSize != -1 && fileSize != 0)
             {
-                using (Stream fileStream = File.OpenWrite(Path.Combine(localDirectory, remoteFileName)))
+                using (Stream fileStream = File.Create(Path.Combine(localDirectory, remoteFileName)))
                 {
                     client.DownloadFile(filePathComb, fileStream);
                 }
