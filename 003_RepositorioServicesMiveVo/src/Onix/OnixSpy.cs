@@ -68,9 +68,8 @@ namespace Repositorio.Services.MiveVo.Onix
         [XmlElement("dtHora")]
         public string dtHoraString
         { 
-            // Written with the current culture's format, so what this produces may not read back
-            // the same way on another machine.
-            get { return dtHora.ToString(); }
+            // Written in the invariant round-trip format, as CaixaPreta.dtString.
+            get { return dtHora.ToString("o", System.Globalization.CultureInfo.InvariantCulture); }
             // Parsing with DateTimeOffset and then taking DateTime keeps the clock time the
             // provider sent and drops its offset; for example "2020-01-01T10:00:00-03:00" becomes
             // 10:00. An empty or malformed value throws and fails the document.
