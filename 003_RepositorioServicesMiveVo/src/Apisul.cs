@@ -36,6 +36,7 @@ namespace Repositorio.Services.MiveVo
         public async Task<retornoWSApisul> WebServiceApisulEnviar(object pJsonEnvio, DateTime? pDataInicial, DateTime? pDataFinal, string pMetodo, string pToken, string pUrlWebService, string pListaNumeroSMP)
         {
             retornoWSApisul retornoWS = new retornoWSApisul();
+            HttpClient httpClient = new HttpClient();
             try
             {
                 string cMetodo = null;
@@ -49,7 +50,6 @@ namespace Repositorio.Services.MiveVo
                     cMetodo = "GET";
                 }
 
-                HttpClient httpClient = new HttpClient();
                 // Five minutes, since trip queries over wide date ranges can take long to answer.
                 httpClient.Timeout = TimeSpan.FromMilliseconds(300000);
                 HttpResponseMessage response = null;
@@ -141,6 +141,10 @@ namespace Repositorio.Services.MiveVo
                 // Carries message, inner exception and stack trace so the caller can log the full
                 // failure.
                 retornoWS.mensagem = string.Format("Message: {0}," + Environment.NewLine + " InnerException: {1}," + Environment.NewLine + " StackTrace: {2}.", cMessage, cInnerException, cStackTrace);
+            }
+            finally
+            {
+                httpClient.Dispose();
             }
             return retornoWS;
         }

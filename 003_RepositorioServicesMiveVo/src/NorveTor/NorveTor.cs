@@ -39,10 +39,10 @@ namespace Repositorio.Services.MiveVo.NorveTor
         {
             /************************************/
             retornoWSNorveTor retornoWS = new retornoWSNorveTor();
+            HttpClient httpClient = new HttpClient();
             /************************************/
             try
             {
-                HttpClient httpClient = new HttpClient();
                 // 300000 ms is a five minute timeout, after which the request fails into the catch
                 // block.
                 httpClient.Timeout = TimeSpan.FromMilliseconds(300000);
@@ -102,6 +102,10 @@ namespace Repositorio.Services.MiveVo.NorveTor
                 // The message joins Message, InnerException and StackTrace with line breaks, and
                 // each part is empty when missing.
                 retornoWS.mensagem = string.Format("Message: {0},{1} InnerException: {2},{3} StackTrace: {4}.", mensagemErro, System.Environment.NewLine, InnerException, System.Environment.NewLine, StackTrace);
+            }
+            finally
+            {
+                httpClient.Dispose();
             }
             return retornoWS;
         }

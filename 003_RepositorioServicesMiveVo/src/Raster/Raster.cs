@@ -83,8 +83,8 @@ namespace Repositorio.Services.MiveVo.Raster
                 var strContent = new StringContent(new JavaScriptSerializer().Serialize(getPosicoesMensagens),
                             Encoding.UTF8, "application/json");
 
-                // A new HttpClient is created on every call and is not disposed here.
-                var client = new System.Net.Http.HttpClient();
+                // A new HttpClient is created on every call and disposed with its response.
+                using (var client = new System.Net.Http.HttpClient())
                 using (var response = await client.PostAsync(url, strContent))
                 {
                     // A non-success reply is logged as an alert with code 202 and returns null

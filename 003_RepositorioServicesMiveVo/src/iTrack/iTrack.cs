@@ -18,6 +18,7 @@ namespace Repositorio.Services.MiveVo.iTrack
         public async Task<retornoWSiTrack> WebServiceiTrackEnviar(enumTipoWS pTipoWS, string pMetodo, string pParametroGET, object pObjEnvio, string pUrlWebService)
         {
             retornoWSiTrack retornoWS = new retornoWSiTrack();
+            HttpClient client = new HttpClient();
 
             try
             {
@@ -59,7 +60,6 @@ namespace Repositorio.Services.MiveVo.iTrack
                     retornoWS.jsonEnvio = url; 
                 }
 
-                HttpClient client = new HttpClient();
                 // Five-minute timeout (300000 ms). When it expires, the exception goes through the
                 // catch below.
                 client.Timeout = TimeSpan.FromMilliseconds(300000);
@@ -104,6 +104,10 @@ namespace Repositorio.Services.MiveVo.iTrack
 
                 retornoWS.erro = true;
                 retornoWS.mensagem = string.Format("Message: {0}," + Environment.NewLine + " InnerException: {1}," + Environment.NewLine + " StackTrace: {2}.", messageEx, innerEx, stackEx);
+            }
+            finally
+            {
+                client.Dispose();
             }
 
             return retornoWS;
