@@ -71,8 +71,7 @@ namespace Repositorio.DAL.Repositorios
         #region BuscarCTePorTipoInclusao
 
         /// <summary>
-        /// A null type list drops the tipoinclusao filter and returns every type; an empty list
-        /// yields "AND ()", which the database rejects.
+        /// A null or empty type list drops the tipoinclusao filter and returns every type.
         /// </summary>
         public List<conhecimento> BuscarCTePorTipoInclusao(List<int> pTipoInclusao, DateTime dtAnteriorBuscar)
         {
@@ -115,7 +114,7 @@ namespace Repositorio.DAL.Repositorios
             // The cut-off is compared as a yyyy-MM-dd string, so the time of day is dropped and
             // the whole start day is included.
             vSQL.AppendFormat("WHERE conhecimento.dtinc >= '{0}' ", dtAnteriorBuscar.ToString("yyyy-MM-dd"));
-            if (pTipoInclusao != null)
+            if (pTipoInclusao != null && vSQLTipoInclusao.Length > 0)
             {
                 // Parentheses keep the OR chain from binding with the AND conditions that follow.
                 vSQL.AppendFormat("AND ({0}) ", vSQLTipoInclusao.ToString());
@@ -157,10 +156,8 @@ namespace Repositorio.DAL.Repositorios
             vSQL.Append("SELECT conhecimento.* ");
             vSQL.Append("FROM conhecimento ");
             vSQL.AppendFormat("WHERE conhecimento.dtinc >= '{0}' ", dtAnteriorBuscar.ToString("yyyy-MM-dd"));
-            if (pTipoInclusao != null)
+            if (pTipoInclusao != null && vSQLTipoInclusao.Length > 0)
             {
-                // An empty list produces "AND ()", which is invalid SQL; only null skips this
-                // filter.
                 vSQL.AppendFormat(" AND ({0}) ", vSQLTipoInclusao.ToString());
             }
 

@@ -88,8 +88,7 @@ namespace Repositorio.DAL.Repositorios
             sql.Append("AND manifesto.numero >= 1000000 ");
             sql.Append("AND manifesto.semaforo = 1 ");
 
-            // A non-null but empty list produces AND () here, which is not valid SQL.
-            if (pTipoInclusao is object)
+            if (pTipoInclusao is object && sqlOrTipoinclusao.Length > 0)
             {
                 sql.AppendFormat(" AND ({0}) ", sqlOrTipoinclusao.ToString());
             }

@@ -60,8 +60,7 @@ namespace Repositorio.DAL.Repositorios
             sql.Append("AND documentoeletronicolote.numerolote = documentoeletronicolote_documento.numerolote ");
             sql.AppendFormat("WHERE manifestoeletronico.dtinc >= '{0}' ", dtAnteriorBuscar.ToString("yyyy-MM-dd"));
 
-            // A non-null but empty list produces AND () here, which is not valid SQL.
-            if (pTipoInclusao is object)
+            if (pTipoInclusao is object && sqlOrTipoinclusao.Length > 0)
             {
                 sql.AppendFormat(" AND ({0}) ", sqlOrTipoinclusao.ToString());
             }

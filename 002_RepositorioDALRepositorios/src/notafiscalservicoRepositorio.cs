@@ -67,13 +67,16 @@ namespace Repositorio.DAL.Repositorios
             SQL.Append("AND notafiscalservico.numero < 1000000 ");
             SQL.Append("AND notafiscalservico.semaforo = 1 ");
             SQL.AppendFormat("AND notafiscalservico.dtinc >= '{0}' ", dtAnteriorBuscar.ToString("yyyy-MM-dd"));
-            SQL.AppendFormat(" AND ({0}) ", SQLSituacaoNFSE.ToString());
+            if (SQLSituacaoNFSE.Length > 0)
+            {
+                SQL.AppendFormat(" AND ({0}) ", SQLSituacaoNFSE.ToString());
+            }
             // This compares the column directly, with no join. A NULL attempt count fails the
             // comparison in SQL, so such rows are excluded, unlike the lot check used for goods
             // invoices.
             SQL.Append("AND notafiscalservico.qtdtentativatransmissao < 3 ");
 
-            if (pTipoInclusao != null)
+            if (pTipoInclusao != null && SQLTipoInclusao.Length > 0)
             {
                 SQL.AppendFormat(" AND ({0}) ", SQLTipoInclusao.ToString());
             }
@@ -114,7 +117,7 @@ namespace Repositorio.DAL.Repositorios
             SQL.Append("AND notafiscalservico.numero >= 1000000 ");
             SQL.Append("AND notafiscalservico.semaforo = 1 ");
 
-            if (pTipoInclusao != null)
+            if (pTipoInclusao != null && SQLTipoInclusao.Length > 0)
             {
                 SQL.AppendFormat(" AND ({0}) ", SQLTipoInclusao.ToString());
             }

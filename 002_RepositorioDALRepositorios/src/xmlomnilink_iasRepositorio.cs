@@ -68,7 +68,7 @@ namespace Repositorio.DAL.Repositorios
                 sb.Append(" SELECT xml.* ");
                 sb.Append(" FROM manutencao.xmlomnilink_ias xml ");
 
-                sb.AppendFormat(" WHERE ({0}) ", sbsitpro.ToString());
+                sb.AppendFormat(" WHERE ({0}) ", sbsitpro.Length > 0 ? sbsitpro.ToString() : "TRUE");
                 if (!string.IsNullOrEmpty(sbcodmsg.ToString()))
                 {
                     sb.AppendFormat(" AND ({0}) ", sbcodmsg.ToString());
