@@ -346,7 +346,7 @@ namespace Repositorio.Services.MiveVo
                                         // processed.
                                         try
                                         {
-                                            if (ParametroSistema.gravarRetornoRastreadora && !string.IsNullOrEmpty(wsAutoTracRetorno.xmlRetorno))
+                                            if (ParametroSistema.gravarRetornoRastreadora && !string.IsNullOrEmpty(wsAutoTracRetorno.jsonRetorno))
                                             {
                                                 using (rastreadora_retornoRepositorio dalRetorno = new rastreadora_retornoRepositorio(pTransacao.getContext()))
                                                 {
@@ -358,7 +358,7 @@ namespace Repositorio.Services.MiveVo
                                                     // example "12.345", so a saved reply can be traced
                                                     // back to the codes used in the call.
                                                     retorno.complemento = string.Format("{0}.{1}", codIntegracaoConta, codIntegracaoVeiculo);
-                                                    retorno.retornorastreadora = wsAutoTracRetorno.xmlRetorno;
+                                                    retorno.retornorastreadora = wsAutoTracRetorno.jsonRetorno;
                                                     retorno.dtinc = DateTime.Now;
 
                                                     dalRetorno.Adicionar(retorno);
@@ -372,10 +372,9 @@ namespace Repositorio.Services.MiveVo
                                             plog.GravarLog(enuTipoLog.Erro, this.ToString() + ".ProcessarRetornoPosicoesAutoTrac", null, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora, null, null, null, ex, EventoWindowsLog, EventoWindowsFonte);
                                         }
 
-                                        // Despite the name xmlRetorno, the reply is parsed as
-                                        // JSON. Only the first entry of Data is processed as the
+                                        // The reply is parsed as JSON. Only the first entry of Data is processed as the
                                         // vehicle's current position.
-                                        retAutoTracPosition = new JavaScriptSerializer().Deserialize<retPositions>(wsAutoTracRetorno.xmlRetorno);
+                                        retAutoTracPosition = new JavaScriptSerializer().Deserialize<retPositions>(wsAutoTracRetorno.jsonRetorno);
 
                                         if (retAutoTracPosition != null && retAutoTracPosition.Data != null && retAutoTracPosition.Data.Count > 0)
                                         {
@@ -405,7 +404,7 @@ namespace Repositorio.Services.MiveVo
 
                                     try
                                     {
-                                        if (ParametroSistema.gravarRetornoRastreadora && !string.IsNullOrEmpty(wsAutoTracRetorno.xmlRetorno))
+                                        if (ParametroSistema.gravarRetornoRastreadora && !string.IsNullOrEmpty(wsAutoTracRetorno.jsonRetorno))
                                         {
                                             using (rastreadora_retornoRepositorio dalRetorno = new rastreadora_retornoRepositorio(pTransacao.getContext()))
                                             {
@@ -414,7 +413,7 @@ namespace Repositorio.Services.MiveVo
                                                 retorno.tiporetorno = TipoRetornoRastreadora.Mensagem;
                                                 retorno.idretornorastreadora = null;
                                                 retorno.complemento = string.Format("{0}.{1}", codIntegracaoConta, codIntegracaoVeiculo);
-                                                retorno.retornorastreadora = wsAutoTracRetorno.xmlRetorno;
+                                                retorno.retornorastreadora = wsAutoTracRetorno.jsonRetorno;
                                                 retorno.dtinc = DateTime.Now;
 
                                                 dalRetorno.Adicionar(retorno);
@@ -428,7 +427,7 @@ namespace Repositorio.Services.MiveVo
                                         plog.GravarLog(enuTipoLog.Erro, this.ToString() + ".ProcessarRetornoPosicoesAutoTrac", null, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora, null, null, null, ex, EventoWindowsLog, EventoWindowsFonte);
                                     }
 
-                                    retAutoTracMessages = new JavaScriptSerializer().Deserialize<retReturnMessages>(wsAutoTracRetorno.xmlRetorno);
+                                    retAutoTracMessages = new JavaScriptSerializer().Deserialize<retReturnMessages>(wsAutoTracRetorno.jsonRetorno);
 
                                     if (retAutoTracMessages != null && retAutoTracMessages.Data != null)
                                     {
@@ -755,9 +754,9 @@ namespace Repositorio.Services.MiveVo
                     return;
                 }
 
-                GravarRetornoImportacaoAutoTrac(rastCfg, null, wsContasRetorno.xmlRetorno, pCnpjCpfCodigoRastreadora, pTransacao, plog);
+                GravarRetornoImportacaoAutoTrac(rastCfg, null, wsContasRetorno.jsonRetorno, pCnpjCpfCodigoRastreadora, pTransacao, plog);
 
-                retAccounts retAutoTracContas = new JavaScriptSerializer().Deserialize<retAccounts>(wsContasRetorno.xmlRetorno);
+                retAccounts retAutoTracContas = new JavaScriptSerializer().Deserialize<retAccounts>(wsContasRetorno.jsonRetorno);
 
                 if (retAutoTracContas == null || retAutoTracContas.Data == null)
                 {
@@ -803,9 +802,9 @@ namespace Repositorio.Services.MiveVo
                         continue;
                     }
 
-                    GravarRetornoImportacaoAutoTrac(rastCfg, codIntegracaoConta, wsVeiculosRetorno.xmlRetorno, pCnpjCpfCodigoRastreadora, pTransacao, plog);
+                    GravarRetornoImportacaoAutoTrac(rastCfg, codIntegracaoConta, wsVeiculosRetorno.jsonRetorno, pCnpjCpfCodigoRastreadora, pTransacao, plog);
 
-                    retVehicles retAutoTracVeiculos = new JavaScriptSerializer().Deserialize<retVehicles>(wsVeiculosRetorno.xmlRetorno);
+                    retVehicles retAutoTracVeiculos = new JavaScriptSerializer().Deserialize<retVehicles>(wsVeiculosRetorno.jsonRetorno);
 
                     if (retAutoTracVeiculos == null || retAutoTracVeiculos.Data == null)
                     {

@@ -370,9 +370,9 @@ namespace Repositorio.Services.MiveVo
                     /// Processar Retorno do Consumo do Método ALERTA
                     ProcessarRetornoAlerta(retorno, pGrCfg, pTransacao, plog);
                 }
-                catch(Exception excepSMPPonto)
+                catch(Exception excepAlerta)
                 {
-                    plog.GravarLog(enuTipoLog.TIPO_EXCEPTION, $"{ToString()}.ProcessarIntegracaoBIApisul200.Alerta", excepGerCar: excepSMPPonto, eventoWindowsLog: EventoWindowsLog, eventoWindowsFonte: EventoWindowsFonte, idgrupo: pGrCfg.grupo, idempresa: pGrCfg.empresa, idgerenciadorarisco: pGrCfg.idgerenciadorarisco, idcontagerenciadorarisco: pGrCfg.id, metodo: "ALERTA");
+                    plog.GravarLog(enuTipoLog.TIPO_EXCEPTION, $"{ToString()}.ProcessarIntegracaoBIApisul200.Alerta", excepGerCar: excepAlerta, eventoWindowsLog: EventoWindowsLog, eventoWindowsFonte: EventoWindowsFonte, idgrupo: pGrCfg.grupo, idempresa: pGrCfg.empresa, idgerenciadorarisco: pGrCfg.idgerenciadorarisco, idcontagerenciadorarisco: pGrCfg.id, metodo: "ALERTA");
                 }
                 #endregion
 

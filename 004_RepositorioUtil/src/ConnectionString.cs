@@ -100,7 +100,7 @@ namespace Repositorio.Util
                     break;
                 case Provider.CoreLab_PostgreSql:
                 case Provider.Devart_Data_PostgreSql:
-                    DesmontaConnDeviartPgSql(pConnectionString);
+                    DesmontaConnDevartPgSql(pConnectionString);
                     break;
                 case Provider.Npgsql:
                     DesmontaConnNpgsql(pConnectionString);
@@ -130,7 +130,7 @@ namespace Repositorio.Util
                     break;
                 case Provider.CoreLab_PostgreSql:
                 case Provider.Devart_Data_PostgreSql:
-                    DesmontaConnDeviartPgSql(pConnectionString);
+                    DesmontaConnDevartPgSql(pConnectionString);
                     break;
                 case Provider.Npgsql:
                     DesmontaConnNpgsql(pConnectionString);
@@ -191,7 +191,7 @@ namespace Repositorio.Util
             {
                 case Provider.CoreLab_PostgreSql:
                 case Provider.Devart_Data_PostgreSql:
-                    connString = ConnDeviartPgSql();
+                    connString = ConnDevartPgSql();
                     break;
                 case Provider.Npgsql:
                     connString = ConnNpgsql();
@@ -232,7 +232,7 @@ namespace Repositorio.Util
 
         #region Montagem Connection String
 
-        private string ConnDeviartPgSql()
+        private string ConnDevartPgSql()
         {
             System.Data.Common.DbConnectionStringBuilder connBuilder = new System.Data.Common.DbConnectionStringBuilder();
             connBuilder.Add("User Id", Usuario);
@@ -305,7 +305,7 @@ namespace Repositorio.Util
         /// Values are taken in order and each found key=value is cut out; whatever is left becomes
         /// ParametrosAdicionais, so unknown keys round-trip.
         /// </summary>
-        private void DesmontaConnDeviartPgSql(string pConnString)
+        private void DesmontaConnDevartPgSql(string pConnString)
         {
             Usuario = ExtractAndRemove(ref pConnString, "user", "user id", "username");
             Senha = ExtractAndRemove(ref pConnString, "password", "pwd");

@@ -43,12 +43,12 @@ namespace Repositorio.Util
             this.originalObject = Activator.CreateInstance(this.originalType);
         }
 
-        public LateBindingHelper(string pPathOfAssembly, string pNamespace, params object[] pContructorArgs)
+        public LateBindingHelper(string pPathOfAssembly, string pTypeFullName, params object[] pContructorArgs)
         {
-            // LoadFrom takes a file path, and pNamespace is used as the full type name. The
+            // LoadFrom takes a file path, and pTypeFullName is the full type name. The
             // constructor is chosen by the runtime types of pContructorArgs.
             Assembly asm = Assembly.LoadFrom(pPathOfAssembly);
-            this.originalType = asm.GetType(pNamespace);
+            this.originalType = asm.GetType(pTypeFullName);
             this.originalObject = Activator.CreateInstance(this.originalType, pContructorArgs);
         }
 
@@ -281,12 +281,12 @@ namespace Repositorio.Util
             this.parameterTypes.Add(pTypeOfParameter);
         }
 
-        public void SetParameter(string pAssemblyRef, string pNamespace, object pParameterValue)
+        public void SetParameter(string pAssemblyRef, string pTypeFullName, object pParameterValue)
         {
             Assembly asm = Assembly.Load(pAssemblyRef);
             // The type is resolved immediately. An unknown name adds a null entry, which makes the
             // type-based GetMethod call throw.
-            this.parameterTypes.Add(asm.GetType(pNamespace));
+            this.parameterTypes.Add(asm.GetType(pTypeFullName));
             this.parameterValues.Add(pParameterValue);
         }
 

@@ -33,8 +33,8 @@ namespace Repositorio.Services.MiveVo.AutoTracWS
         {
             public bool erro { get; set; }
             public string mensagem { get; set; }
-            public string xmlEnvio { get; set; }
-            public string xmlRetorno { get; set; }
+            public string urlEnvio { get; set; }
+            public string jsonRetorno { get; set; }
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace Repositorio.Services.MiveVo.AutoTracWS
                 var culture = new CultureInfo("pt-BR");
                 // The first query parameter must start with "?" and each later one with "&". This
                 // flag records whether a parameter has already been added.
-                bool place_slash = false; //var temp para saber se colocamos ? ou & (primeira var coloca o ?, demais de & na URL do WS)
+                bool temFiltro = false; //var temp para saber se colocamos ? ou & (primeira var coloca o ?, demais de & na URL do WS)
 
                 cUrl = pUrlWebService + "/" + "v1/accounts";
 
@@ -77,7 +77,7 @@ namespace Repositorio.Services.MiveVo.AutoTracWS
                 }
                 if (pDataInicial.HasValue)
                 {
-                    if (place_slash)
+                    if (temFiltro)
                     {
                         cUrl += "&";
                     }
@@ -85,14 +85,14 @@ namespace Repositorio.Services.MiveVo.AutoTracWS
                     {
                         cUrl += "?";
                     }
-                    place_slash = true;
+                    temFiltro = true;
                     // Uses a fixed pattern, so the result does not depend on culture. For example,
                     // 5 Mar 2021 14:07:09 becomes "2021-03-05T14:07:09". No time zone is added.
                     cUrl = cUrl + "_dateTimeFrom=" + pDataInicial.Value.ToString("yyyy-MM-ddTHH:mm:ss", culture);
                 }
                 if (pDataFinal.HasValue)
                 {
-                    if (place_slash)
+                    if (temFiltro)
                     {
                         cUrl += "&";
                     }
@@ -100,12 +100,12 @@ namespace Repositorio.Services.MiveVo.AutoTracWS
                     {
                         cUrl += "?";
                     }
-                    place_slash = true;
+                    temFiltro = true;
                     cUrl = cUrl + "_dateTimeTo=" + pDataFinal.Value.ToString("yyyy-MM-ddTHH:mm:ss", culture);
                 }
                 if (pUltimoRegistro)
                 {
-                    if (place_slash)
+                    if (temFiltro)
                     {
                         cUrl += "&";
                     }
@@ -113,7 +113,7 @@ namespace Repositorio.Services.MiveVo.AutoTracWS
                     {
                         cUrl += "?";
                     }
-                    place_slash = true;
+                    temFiltro = true;
                     cUrl += "_last=TRUE";
                 }
                 // _limit is always the last parameter, which is why the flag is not set
@@ -121,7 +121,7 @@ namespace Repositorio.Services.MiveVo.AutoTracWS
                 // ".../positions?_last=TRUE&_limit=10".
                 if (pLimite > 0)
                 {
-                    if (place_slash)
+                    if (temFiltro)
                     {
                         cUrl += "&";
                     }
@@ -132,7 +132,7 @@ namespace Repositorio.Services.MiveVo.AutoTracWS
                     cUrl = cUrl + "_limit=" + pLimite.ToString();
                 }
 
-                retornoWS.xmlEnvio = cUrl;
+                retornoWS.urlEnvio = cUrl;
 
                 // A fresh HttpClient is created per call and disposed when the request finishes.
                 HttpClient client = new HttpClient();
@@ -191,7 +191,7 @@ namespace Repositorio.Services.MiveVo.AutoTracWS
                     else
                     {
                         retornoWS.erro = false;
-                        retornoWS.xmlRetorno = await response.Content.ReadAsStringAsync();
+                        retornoWS.jsonRetorno = await response.Content.ReadAsStringAsync();
                         return retornoWS;
                     }
                 }

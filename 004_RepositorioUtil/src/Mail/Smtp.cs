@@ -16,7 +16,7 @@ namespace Repositorio.Util.Mail
         MailKit.Net.Smtp.SmtpClient _clientSmtp;
         public Smtp()
         {
-            Client.MessageSent += MessageSentEventArgs;
+            Client.MessageSent += Client_MessageSent;
         }
         protected SmtpClient Client
         {
@@ -160,7 +160,7 @@ namespace Repositorio.Util.Mail
                     throw new Exception(string.Format("Não foi possivel Conectar na conta de email, servidor {0}, usuario {1}", servidor, usuario));
                 }
 
-                Client.MessageSent += MessageSentEventArgs;
+                Client.MessageSent += Client_MessageSent;
 
                 Client.Send(options: op, message: email);
 
@@ -203,7 +203,7 @@ namespace Repositorio.Util.Mail
             }
             return true;
         }
-        void MessageSentEventArgs(object sender, MessageSentEventArgs e)
+        void Client_MessageSent(object sender, MessageSentEventArgs e)
         {
         }
         public void Dispose()
