@@ -242,10 +242,10 @@ namespace Repositorio.Services.MiveVo
 
                     using (gerenciamentoservico_parametroRepositorio gpRepository = new gerenciamentoservico_parametroRepositorio(pTransacao.getContext()))
                     {
-                        // The parameter is looked up by the key 30 and the parameter name. If no
+                        // The parameter is looked up by the service key and the parameter name. If no
                         // row matches, nothing is written, and the next run reads whatever value
                         // ParametroSistema already holds.
-                        gerenciamentoservico_parametro gpDtFinal = gpRepository.Find(30, "dataUltimaImportacaoBIApisul200");
+                        gerenciamentoservico_parametro gpDtFinal = gpRepository.Find((int)enuCodigoServico.SATELITE_MIVEVO, "dataUltimaImportacaoBIApisul200");
 
                         if (gpDtFinal != null)
                         {
@@ -391,10 +391,10 @@ namespace Repositorio.Services.MiveVo
 
                     using (gerenciamentoservico_parametroRepositorio gpRepository = new gerenciamentoservico_parametroRepositorio(pTransacao.getContext()))
                     {
-                        // The key 30 and this name must match the row that
+                        // The service key and this name must match the row that
                         // ParametroSistema.dataUltimaImportacaoAlertaBIApisul200 is loaded from.
                         // If they differ, the resume point written here is never read back.
-                        gerenciamentoservico_parametro gpDtFinal = gpRepository.Find(30, "dataUltimaImportacaoAlertaBIApisul200");
+                        gerenciamentoservico_parametro gpDtFinal = gpRepository.Find((int)enuCodigoServico.SATELITE_MIVEVO, "dataUltimaImportacaoAlertaBIApisul200");
 
                         if (gpDtFinal != null)
                         {
