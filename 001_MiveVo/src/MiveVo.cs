@@ -89,7 +89,7 @@ namespace MiveVo
             if (!bNonStop)
             {
                 _Servico.bNonStop = false;
-                _Servico.RemoveThreadLista((LogIncluir)null);
+                _Servico.RemoveThreadLista(null);
             }
         }
 

@@ -56,7 +56,7 @@ namespace Repositorio.DAL.Repositorios
             else
                 _item.chaveacesso = pDoc.identificadordocumento;
 
-            _item.emailfinalidadeenvio = (int)pDoc.finalidadeemail; //1-Outros,2-Nfe,3-Recebimento,4-Aviso,eventos nfe,5-Aviso de para entrega, cobranca,6-aviso de titulo pendente vencedor
+            _item.emailfinalidadeenvio = pDoc.finalidadeemail; //1-Outros,2-Nfe,3-Recebimento,4-Aviso,eventos nfe,5-Aviso de para entrega, cobranca,6-aviso de titulo pendente vencedor
             _item.tipoenvio = 1;  // 1-manual,2-automatico
             _item.tipoinclusao = 3;   // 1-Documento Fiscal, 2-titulo cobrança, 3-outros
             _item.bloqueado = 2;     //2-nao,1-sim

@@ -19,7 +19,7 @@ namespace Repositorio.DAL.Repositorios
             Entidades.Repositorios.exportacaoarquivo file = new Entidades.Repositorios.exportacaoarquivo();
 
             // The id comes from the named sequence before insert, so attachments can reference it.
-            file.id = (Int64)this.Sequence("exportacaoarquivo", "arquivo", null, null, null, null, null, null);
+            file.id = this.Sequence("exportacaoarquivo", "arquivo", null, null, null, null, null, null);
             file.dtinc = System.DateTime.Now;
             file.grupo = pDoc.grupo;
             file.empresa = pDoc.empresa;
@@ -51,7 +51,7 @@ namespace Repositorio.DAL.Repositorios
                 file.chaveacesso = pDoc.identificadordocumento;
             }
 
-            file.emailfinalidadeenvio = (int)pDoc.finalidadeemail;
+            file.emailfinalidadeenvio = pDoc.finalidadeemail;
             file.tipoenvio = 1;
             file.tipoinclusao = 3;
             // Value 2 is the default for these flags; only pDesabilitaEnvioAutomatico == 1

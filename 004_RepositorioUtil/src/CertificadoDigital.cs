@@ -231,7 +231,7 @@ namespace Repositorio.Util
             }
 
             // With no exact match among several, the first certificate found is returned.
-            return (X509Certificate2)collection[0];
+            return collection[0];
 
             #endregion
         }

@@ -61,7 +61,7 @@ namespace Repositorio.Util.Mail
                             // recipients or a missing sender are returned directly.
                             throw new Exception(String.Format("O email do Destinatário '{0}' é inválido!",emailTo.Trim()));
                         }
-                        email.To.Add((InternetAddress)new MailboxAddress("", emailTo.Trim()));
+                        email.To.Add(new MailboxAddress("", emailTo.Trim()));
                         existeDestinatario = true;
                     }
                 }
@@ -77,7 +77,7 @@ namespace Repositorio.Util.Mail
                 // before the sender checks below.
                 if (emailValido(pEmailSend.retornarPara?.Trim()))
                 {
-                    email.ReplyTo.Add((InternetAddress)new MailboxAddress("", pEmailSend.retornarPara.Trim().Split(';').FirstOrDefault()));
+                    email.ReplyTo.Add(new MailboxAddress("", pEmailSend.retornarPara.Trim().Split(';').FirstOrDefault()));
                     if (pEmailSend.permitirEmailRetornoComoRemetente)
                     {
                         pEmailSend.remetente = pEmailSend.retornarPara.Trim().Split(';').FirstOrDefault();
@@ -85,7 +85,7 @@ namespace Repositorio.Util.Mail
                 }
                 else if (emailValido(pEmailSend.remetente?.Trim()))
                 {
-                    email.ReplyTo.Add((InternetAddress)new MailboxAddress("", pEmailSend.remetente.Trim()));
+                    email.ReplyTo.Add(new MailboxAddress("", pEmailSend.remetente.Trim()));
                 }
 
                 if (!String.IsNullOrEmpty(pEmailSend.remetente))
@@ -95,7 +95,7 @@ namespace Repositorio.Util.Mail
                     if (emailValido(pEmailSend.remetente.Trim()) || !pEmailSend.verificarEmailRemetente)
                     {
                         String emailFrom = getAllMail(pEmailSend.remetente).FirstOrDefault();
-                        email.From.Add((InternetAddress)new MailboxAddress("", emailFrom.Trim()));
+                        email.From.Add(new MailboxAddress("", emailFrom.Trim()));
                     }
                     else
                     {
@@ -168,7 +168,7 @@ namespace Repositorio.Util.Mail
                     // send.
                     if (emailValido(emailTo))
                     {
-                        email.Bcc.Add((InternetAddress)new MailboxAddress("", emailTo.Trim()));
+                        email.Bcc.Add(new MailboxAddress("", emailTo.Trim()));
                     }
                 }
 
@@ -176,7 +176,7 @@ namespace Repositorio.Util.Mail
                 {
                     if (emailValido(emailTo))
                     {
-                        email.Cc.Add((InternetAddress)new MailboxAddress("", emailTo.Trim()));
+                        email.Cc.Add(new MailboxAddress("", emailTo.Trim()));
                     }
                 }
 

@@ -26,7 +26,7 @@ namespace Repositorio.Util.Mail
                 {
                     _clientSmtp = new SmtpClient();
                 }
-                return (SmtpClient)_clientSmtp;
+                return _clientSmtp;
             }
         }
         public SslProtocols SslProtocols { get; set; }
