@@ -258,10 +258,9 @@ namespace Repositorio.Services.MiveVo
 
                 if (ret.erro)
                 {
-                    String vMsgAlerta = ret.mensagem;
                     plog.GravarLog(enuTipoLog.ALERTA,
                        this.ToString() + ".ProcessarRetornoPosicaoRaster",
-                       vMsgAlerta,
+                       ret.mensagem,
                        grupo: rastCfg.grupo,
                        empresa: rastCfg.empresa,
                        empresasistema: 202,
@@ -271,10 +270,9 @@ namespace Repositorio.Services.MiveVo
                 }
                 else
                 {
-                    String vMsgInformacao = ret.mensagem;
                     plog.GravarLog(enuTipoLog.INFORMACAO,
                        this.ToString() + ".ProcessarRetornoPosicaoRaster",
-                       vMsgInformacao,
+                       ret.mensagem,
                        grupo: rastCfg.grupo,
                        empresa: rastCfg.empresa,
                        empresasistema: 202,
@@ -497,10 +495,9 @@ namespace Repositorio.Services.MiveVo
                 fnc_rastreadora_processarmensagem ret = ProcessarMacro(pTransacao, parFnc);
                 if (ret.erro)
                 {
-                    String vMsgAlerta = ret.mensagem;
                     plog.GravarLog(enuTipoLog.ALERTA,
                        this.ToString() + ".ProcessarRetornoMensagemRaster",
-                       vMsgAlerta,
+                       ret.mensagem,
                                                grupo: rastCfg.grupo,
                                                empresa: rastCfg.empresa,
                                                empresasistema: 202,
@@ -510,10 +507,9 @@ namespace Repositorio.Services.MiveVo
                 }
                 else
                 {
-                    String vMsgInformacao = ret.mensagem;
                     plog.GravarLog(enuTipoLog.INFORMACAO,
                        this.ToString() + ".ProcessarRetornoMensagemRaster",
-                       vMsgInformacao,
+                       ret.mensagem,
                        grupo: rastCfg.grupo,
                        empresa: rastCfg.empresa,
                        empresasistema: 202,

@@ -53,11 +53,10 @@ namespace Repositorio.Util
         public void Save(Image image, string folderFile)
         {            
             FileInfo fileInfo = new FileInfo(folderFile);
-            var ext = fileInfo;
-            var fileName = fileInfo.Name.Replace(ext.Extension, "");
+            var fileName = fileInfo.Name.Replace(fileInfo.Extension, "");
             // "photo.jpg" gives "photo-mini.jpg" in the same folder. Replace removes every
             // occurrence of the extension text, so "a.jpg.jpg" gives "a-mini.jpg".
-            var file = $@"{fileInfo.Directory}\{fileName}-mini{ext.Extension}";
+            var file = $@"{fileInfo.Directory}\{fileName}-mini{fileInfo.Extension}";
 
             image.Save(file);
         }

@@ -81,10 +81,9 @@ namespace Repositorio.Services.MiveVo.AutoTrac
                 string InnerException = ex.InnerException == null ? "" : ex.InnerException.ToString();
                 string StackTrace = ex.StackTrace == null ? "" : ex.StackTrace.ToString();
                 string Conexao = Regex.Replace(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString, @"(?i)\b(password|pwd)\s*=\s*[^;]*", "$1=****");
-                string sConnectionStringSqlServer = sConnectionStringLog;
-                EventoWindows.GravarEvento(EventoWindowsLog, EventoWindowsFonte, string.Format("Message: {0};\r\n InnerException: {1};\r\n StackTrace: {2};\r\n Conexao: {3};\r\n Conexao MySQL: {4}", Message, InnerException, StackTrace, Conexao, sConnectionStringSqlServer), EventLogEntryType.Error);
+                EventoWindows.GravarEvento(EventoWindowsLog, EventoWindowsFonte, string.Format("Message: {0};\r\n InnerException: {1};\r\n StackTrace: {2};\r\n Conexao: {3};\r\n Conexao MySQL: {4}", Message, InnerException, StackTrace, Conexao, sConnectionStringLog), EventLogEntryType.Error);
 
-                string mensagem = string.Format("Message: {0},{4} InnerException: {1},{4} StackTrace: {2},{4} Conexao MySQL: {3}.", Message, InnerException, StackTrace, sConnectionStringSqlServer, Environment.NewLine);
+                string mensagem = string.Format("Message: {0},{4} InnerException: {1},{4} StackTrace: {2},{4} Conexao MySQL: {3}.", Message, InnerException, StackTrace, sConnectionStringLog, Environment.NewLine);
                 log.GravarLog(
                     enuTipoLog.ERRO,
                     this.ToString() + ".ConectarBancoSqlServer",

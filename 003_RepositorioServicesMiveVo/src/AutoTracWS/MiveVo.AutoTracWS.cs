@@ -227,8 +227,7 @@ namespace Repositorio.Services.MiveVo.AutoTracWS
                 string cMensagemLog = $"Message: {cMessage}," + Environment.NewLine + $" InnerException: {cInnerException}," + Environment.NewLine + $" StackTrace: {cStackTrace}.";
 
                 // cUrl may still be null if the failure happened before the URL was built.
-                string pRaiz = cUrl;
-                log.GravarLog(enuTipoLog.CATCH, $"{this.ToString()}.funcGetPosicoesMensagens", cMensagemLog, pRaiz, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora);
+                log.GravarLog(enuTipoLog.CATCH, $"{this.ToString()}.funcGetPosicoesMensagens", cMensagemLog, cUrl, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora);
 
                 retornoWS.erro = true;
                 retornoWS.mensagem = $"Message: {cMessage}," + Environment.NewLine + $" InnerException: {cInnerException}," + Environment.NewLine + $" StackTrace: {cStackTrace}.";                

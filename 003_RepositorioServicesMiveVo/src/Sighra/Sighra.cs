@@ -112,8 +112,6 @@ namespace Repositorio.Services.MiveVo.Sighra
                 // throws inside the catch and that exception escapes the method.
                 string strConexao = ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString;
 
-                String strConnectionString = connectionStringLog;
-
                 // The Windows event entry gets the full detail, including the local "ConnDB"
                 // string. The service log below gets only the masked MySQL string.
                 EventoWindows.GravarEvento(EventoWindowsLog, EventoWindowsFonte, String.Format("Message: {0};{1} InnerException: {2};{3} StackTrace: {4};{5} Conexao: {6};{7} Conexao MySQL: {8}"
@@ -121,7 +119,7 @@ namespace Repositorio.Services.MiveVo.Sighra
                     , msgInner, Environment.NewLine
                     , msgStackTrace, Environment.NewLine
                     , strConexao, Environment.NewLine
-                    , strConnectionString
+                    , connectionStringLog
                 ), EventLogEntryType.Error);
 
 
@@ -132,7 +130,7 @@ namespace Repositorio.Services.MiveVo.Sighra
                     , msgInner
                     , msgStackTrace
                     , Environment.NewLine
-                    , strConnectionString
+                    , connectionStringLog
                     );
 
                 log.GravarLog(Repositorio.Services.Maintenance.Enums.enuTipoLog.Erro, this.ToString() + ".ConectarBancoMySQL"
