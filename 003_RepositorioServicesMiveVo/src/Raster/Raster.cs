@@ -244,19 +244,19 @@ namespace Repositorio.Services.MiveVo.Raster
     }
 
     /// <summary>
-    /// Response de Posies Histricas
+    /// Response de Posições Históricas
     /// </summary>
     public class ResponsePosicoesHistoricoNovo
     {
         /// <summary>
-        /// Posies de Veiculos
+        /// Posições de Veiculos
         /// </summary>
         [XmlElement("Posicao")]
         public List<ResponsePosicaoHistoricoNovo> posicao { get; set; }
     }
 
     /// <summary>
-    /// Response de Posies Historicas
+    /// Response de Posições Historicas
     /// </summary>
     public class ResponsePosicaoHistoricoNovo
     {
@@ -277,7 +277,7 @@ namespace Repositorio.Services.MiveVo.Raster
         /// </summary>
         public string TipoRastreador { get; set; }
         /// <summary>
-        /// Data e Hora da Possio
+        /// Data e Hora da Posição
         /// </summary>
         public DateTime DataHoraPos { get; set; }
         /// <summary>
@@ -285,7 +285,7 @@ namespace Repositorio.Services.MiveVo.Raster
         /// </summary>
         public double DistUltPosicao { get; set; }
         /// <summary>
-        /// Ignio do Veiculo
+        /// Ignição do Veiculo
         /// </summary>
         public string Ignicao { get; set; }
         /// <summary>
@@ -305,7 +305,7 @@ namespace Repositorio.Services.MiveVo.Raster
         /// </summary>
         public int Velocidade { get; set; }
         /// <summary>
-        /// Velocidade Mdia Calculada
+        /// Velocidade Média Calculada
         /// </summary>
         public int VeloMediaCalc { get; set; }
         /// <summary>
@@ -317,7 +317,7 @@ namespace Repositorio.Services.MiveVo.Raster
         /// </summary>
         public string UF { get; set; }
         /// <summary>
-        /// Pas
+        /// País
         /// </summary>
         public string Pais { get; set; }
 
