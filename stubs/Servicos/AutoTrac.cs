@@ -1,5 +1,5 @@
 // Substituto local (stubs/) da API ATIC da AutoTrac, escrito a partir do cliente
-// 003 AutoTracWS/MiveVo.AutoTracWS.cs (requestATICAPI) e de como MiveVo.2.cs lê as respostas.
+// 003 AutoTracWS/MiveVo.AutoTracWS.cs (requestATICAPI) e de como MiveVo.AutoTrac.cs lê as respostas.
 // Atende, sob o prefixo /autotrac:
 //   GET /v1/accounts?_limit=N                                   contas
 //   GET /v1/accounts/{conta}/vehicles?_limit=N                  veículos da conta

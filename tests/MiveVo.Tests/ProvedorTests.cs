@@ -86,7 +86,7 @@ namespace MiveVo.Tests
 
             using (var dalVeiculo = new veiculoRepositorio((Action<string>)null))
             {
-                // O mesmo predicado de MiveVo.2.cs (veículos da rastreadora com antena e conta).
+                // O mesmo predicado de MiveVo.AutoTrac.cs (veículos da rastreadora com antena e conta).
                 var veiculos = dalVeiculo.Get(x => x.cnpjcpfcodigorastreador == pCnpjCpfCodigoRastreadora && x.ativoinativo == 1 && !string.IsNullOrEmpty(x.numeroantena) && !string.IsNullOrEmpty(x.codigocontarastreadora)).ToList();
                 Assert.Equal("TPV0001", Assert.Single(veiculos).placa);
 
