@@ -8,7 +8,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all MONO_EVENTLOG_TYPE=local:/tmp/mivevo/eventos
 mkdir -p /tmp/mivevo/eventos
-dotnet build 001_MiveVo/MiveVo.csproj -v q -nologo
+dotnet build MiveVo/MiveVo.csproj -v q -nologo
 dotnet build stubs/Servicos/ServicosSubstitutos.csproj -v q -nologo
 dotnet build stubs/AutoTracSqlServer/AutoTracSqlServer.csproj -v q -nologo
 bash database/setup.sh mivevo
@@ -20,5 +20,5 @@ mono stubs/AutoTracSqlServer/bin/Debug/net48/AutoTracSqlServer.exe 11433 > /tmp/
 SQLSERVER=$!
 trap 'kill $SERVICOS $SQLSERVER 2>/dev/null' EXIT
 rm -f /tmp/mivevo/mivevo.lock
-BIN="$PWD/001_MiveVo/bin/Debug/net48"
+BIN="$PWD/MiveVo/bin/Debug/net48"
 mono-service --no-daemon -l:/tmp/mivevo/mivevo.lock -d:"$BIN" "$BIN/MiveVo.exe"

@@ -1,5 +1,5 @@
 -- Tabelas que o serviço lê e grava (colunas = membros das entidades em
--- 002_RepositorioDALRepositorios/src/Repositorio/Entidades/Repositorios).
+-- Repositorio.DAL.Repositorios/src/Repositorio/Entidades/Repositorios).
 
 CREATE SCHEMA manutencao;
 CREATE SCHEMA rastreamento;
