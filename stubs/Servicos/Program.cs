@@ -1,4 +1,4 @@
-// Substituto local (stubs/) dos três web services externos que os jobs do MiveVo chamam: a API ATIC
+// Substituto local (stubs/) dos três web services externos que o MiveVo chama: a API ATIC
 // da AutoTrac (AutoTrac.cs), o web service da Raster (Raster.cs) e o serviço BI da Apisul
 // (Apisul.cs). Lê de um arquivo JSON as chaves/logins que aceita e os registros que serve, e
 // responde em 127.0.0.1, numa porta, com um prefixo de caminho por serviço:

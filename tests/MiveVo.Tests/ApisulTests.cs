@@ -1,4 +1,4 @@
-// Jobs 6 e 7 (BI Apisul 200): importação e alertas pelo ExecutarProcedimento, servidos pelo
+// BI Apisul 200: importação e alertas pelo ExecutarProcedimento, servidos pelo
 // substituto de stubs/Servicos; os ramos que abortam (schema, URL), o erro do serviço e a retomada.
 using System;
 using Xunit;

@@ -1,4 +1,4 @@
-// Jobs 3 e 4 (AutoTrac): a API ATIC de ponta a ponta pelo ExecutarProcedimento, servida pelo
+// AutoTrac: a API ATIC de ponta a ponta pelo ExecutarProcedimento, servida pelo
 // substituto de stubs/Servicos; os ramos de validação do driver; o SQL Server da AutoTrac pelo
 // substituto de stubs/AutoTracSqlServer (banco de autotrac.sql).
 using Repositorio.Services.Maintenance.Enums;

@@ -1,4 +1,4 @@
-// Job 2: a instalação grava no .exe.config do serviço o ConnDB que o serviço lê.
+// A instalação grava no .exe.config do serviço o ConnDB que o serviço lê.
 using Npgsql;
 using System;
 using System.Collections;

@@ -1,4 +1,4 @@
-// Job 5 (Raster): posições e mensagens pelo ExecutarProcedimento, servidas pelo substituto de
+// Raster: posições e mensagens pelo ExecutarProcedimento, servidas pelo substituto de
 // stubs/Servicos; marcadores "POS"/"MAC"; a recusa do login.
 using Repositorio.Services.Maintenance.Enums;
 using Xunit;

@@ -1,4 +1,4 @@
-// Job 1: uma execução do procedimento do serviço com parâmetros e sem configuração alguma, e a
+// Serviço: uma execução do procedimento do serviço com parâmetros e sem configuração alguma, e a
 // parada do serviço durante a pausa entre as execuções.
 using System;
 using System.Reflection;
