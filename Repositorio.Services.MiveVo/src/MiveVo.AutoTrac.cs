@@ -372,8 +372,8 @@ namespace Repositorio.Services.MiveVo
                                             plog.GravarLog(enuTipoLog.Erro, this.ToString() + ".ProcessarRetornoPosicoesAutoTrac", null, null, 202, rastCfg.grupo, rastCfg.empresa, null, null, null, rastCfg.id, rastCfg.idrastreadora, pCnpjCpfCodigoRastreadora, null, null, null, ex, EventoWindowsLog, EventoWindowsFonte);
                                         }
 
-                                        // The reply is parsed as JSON. Only the first entry of Data is processed as the
-                                        // vehicle's current position.
+                                        // The reply is parsed as JSON. Only the first entry of
+                                        // Data is processed as the vehicle's current position.
                                         retAutoTracPosition = new JavaScriptSerializer().Deserialize<retPositions>(wsAutoTracRetorno.jsonRetorno);
 
                                         if (retAutoTracPosition != null && retAutoTracPosition.Data != null && retAutoTracPosition.Data.Count > 0)

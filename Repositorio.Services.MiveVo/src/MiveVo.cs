@@ -242,8 +242,8 @@ namespace Repositorio.Services.MiveVo
 
                     using (gerenciamentoservico_parametroRepositorio gpRepository = new gerenciamentoservico_parametroRepositorio(pTransacao.getContext()))
                     {
-                        // The parameter is looked up by the service key and the parameter name. If no
-                        // row matches, nothing is written, and the next run reads whatever value
+                        // The parameter is looked up by the service key and the parameter name. If
+                        // no row matches, nothing is written, and the next run reads whatever value
                         // ParametroSistema already holds.
                         gerenciamentoservico_parametro gpDtFinal = gpRepository.Find((int)enuCodigoServico.SATELITE_MIVEVO, "dataUltimaImportacaoBIApisul200");
 
