@@ -17,8 +17,9 @@ namespace Repositorio.Services.MiveVo
     {
         /// <summary>
         /// Imports smpDinamico, ocorrencias and smpPonto for one account inside the caller's
-        /// transaction. Afterwards it records dataUltimaImportacaoBIApisul200 as the next start.
-        /// Every failure is logged through plog and nothing is rethrown to the caller.
+        /// transaction. Afterwards it records dataUltimaImportacaoBIApisul200 as the next start,
+        /// unless smpDinamico or smpPonto failed. Every failure is logged through plog and nothing
+        /// is rethrown to the caller.
         /// </summary>
         public void ProcessarIntegracaoBIApisul200(GerenciadoraRisco_Configuracao pGrCfg, Transacao pTransacao, LogIncluir plog)
         {
@@ -87,13 +88,18 @@ namespace Repositorio.Services.MiveVo
                 if ((dtFinal - dtInicial) > new TimeSpan(14, 0, 0, 0))
                     dtFinal = dtInicial.AddDays(14);
 
+                // Set when smpDinamico or smpPonto, the methods bounded by the window, fail in the
+                // call or in its processing: the resume date is then kept, so the next run asks
+                // for the same window again.
+                bool bFalhaImportacao = false;
+
                 #region SMPDINAMICO
 
                 try
                 {
                     // Each method gets its own try/catch so that a failure in one still lets the
-                    // following methods and the resume-date update run. retorno is reassigned by
-                    // every call, so each processing step sees only its own reply.
+                    // following methods run. retorno is reassigned by every call, so each
+                    // processing step sees only its own reply.
                     retorno = wsApisul.TransmitirBIApisul200(pGrCfg, "smpDinamico", dtInicial, dtFinal, urlBIApisul200: strURL);
                     
                     #region Gravar Retorno Gerenciadora de Risco
@@ -132,9 +138,11 @@ namespace Repositorio.Services.MiveVo
 
                     /// Processar Retorno do Consumo do Método SMPDINAMICO
                     ProcessarRetornoSMPDinamico(retorno, pGrCfg, pTransacao, plog);
+                    bFalhaImportacao |= retorno.erro;
                 }
                 catch(Exception excepSmpDinamico)
                 {
+                    bFalhaImportacao = true;
                     plog.GravarLog(enuTipoLog.TIPO_EXCEPTION, $"{ToString()}.ProcessarIntegracaoBIApisul200.smpDinamico", excepGerCar: excepSmpDinamico, eventoWindowsLog: EventoWindowsLog, eventoWindowsFonte: EventoWindowsFonte, idgrupo: pGrCfg.grupo, idempresa: pGrCfg.empresa, idgerenciadorarisco: pGrCfg.idgerenciadorarisco, idcontagerenciadorarisco: pGrCfg.id, metodo: "SMPDINAMICO");
                 }
                 #endregion
@@ -219,17 +227,18 @@ namespace Repositorio.Services.MiveVo
 
                     /// Processar Retorno do Consumo do Método SMPPONTO
                     ProcessarRetornoSMPPonto(retorno, pGrCfg, pTransacao, plog);
+                    bFalhaImportacao |= retorno.erro;
                 } 
                 catch(Exception excepSMPPonto)
                 {
+                    bFalhaImportacao = true;
                     plog.GravarLog(enuTipoLog.TIPO_EXCEPTION, $"{ToString()}.ProcessarIntegracaoBIApisul200.smpPonto", excepGerCar: excepSMPPonto, eventoWindowsLog: EventoWindowsLog, eventoWindowsFonte: EventoWindowsFonte, idgrupo: pGrCfg.grupo, idempresa: pGrCfg.empresa, idgerenciadorarisco: pGrCfg.idgerenciadorarisco, idcontagerenciadorarisco: pGrCfg.id, metodo: "SMPPONTO");
                 }
                 #endregion
 
                 #region Atualizar Data Final
-                // This runs even when one or more of the three calls above failed. Each failure is
-                // only logged, so the saved resume point moves forward regardless of whether the
-                // data for that window was fetched.
+                // A failure of smpDinamico or smpPonto leaves the saved resume point as it was.
+                // ocorrencias takes no window, so its failure does not hold the resume point.
                 try
                 {
                     DateTime? dtFinalAtual = null;
@@ -247,7 +256,7 @@ namespace Repositorio.Services.MiveVo
                         // ParametroSistema already holds.
                         gerenciamentoservico_parametro gpDtFinal = gpRepository.Find((int)enuCodigoServico.SATELITE_MIVEVO, "dataUltimaImportacaoBIApisul200");
 
-                        if (gpDtFinal != null)
+                        if (gpDtFinal != null && !bFalhaImportacao)
                         {
                             if (!dtFinalAtual.HasValue)
                                 gpDtFinal.valorparametro = null;
@@ -332,6 +341,9 @@ namespace Repositorio.Services.MiveVo
                 if ((dtFinal - dtInicial) > new TimeSpan(4, 0, 0, 0))
                     dtFinal = dtInicial.AddDays(4);
 
+                // Set when the alert call or its processing fails: the resume date is then kept.
+                bool bFalhaAlerta = false;
+
                 #region ALERTA
                 try
                 {
@@ -369,16 +381,18 @@ namespace Repositorio.Services.MiveVo
 
                     /// Processar Retorno do Consumo do Método ALERTA
                     ProcessarRetornoAlerta(retorno, pGrCfg, pTransacao, plog);
+                    bFalhaAlerta = retorno.erro;
                 }
                 catch(Exception excepAlerta)
                 {
+                    bFalhaAlerta = true;
                     plog.GravarLog(enuTipoLog.TIPO_EXCEPTION, $"{ToString()}.ProcessarIntegracaoBIApisul200.Alerta", excepGerCar: excepAlerta, eventoWindowsLog: EventoWindowsLog, eventoWindowsFonte: EventoWindowsFonte, idgrupo: pGrCfg.grupo, idempresa: pGrCfg.empresa, idgerenciadorarisco: pGrCfg.idgerenciadorarisco, idcontagerenciadorarisco: pGrCfg.id, metodo: "ALERTA");
                 }
                 #endregion
 
                 #region Atualizar Data Final
-                // This runs even when the alert call failed, so the resume point can move past a
-                // window whose alerts were never imported.
+                // A failed alert call leaves the saved resume point as it was, so the window is
+                // asked again on the next run.
                 try
                 {
                     DateTime? dtFinalAtual = null;
@@ -396,7 +410,7 @@ namespace Repositorio.Services.MiveVo
                         // If they differ, the resume point written here is never read back.
                         gerenciamentoservico_parametro gpDtFinal = gpRepository.Find((int)enuCodigoServico.SATELITE_MIVEVO, "dataUltimaImportacaoAlertaBIApisul200");
 
-                        if (gpDtFinal != null)
+                        if (gpDtFinal != null && !bFalhaAlerta)
                         {
                             if (!dtFinalAtual.HasValue)
                                 gpDtFinal.valorparametro = null;

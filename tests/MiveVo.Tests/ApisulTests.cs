@@ -66,13 +66,21 @@ namespace MiveVo.Tests
         }
 
         [Fact]
-        public void Erro_do_servico_vai_ao_log_e_a_retomada_que_alcanca_hoje_e_limpa()
+        public void Erro_do_servico_vai_ao_log_e_mantem_a_retomada_e_a_que_alcanca_hoje_e_limpa()
         {
-            Preparar(token: "outro", retomada: DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd HH:mm:ss"));
+            Preparar(token: "outro");
             new Servico().ExecutarProcedimento();
 
             Assert.Equal("ALERTA,OCORRENCIAS,SMPDINAMICO,SMPPONTO", Sql("SELECT string_agg(metodo, ',' ORDER BY metodo) FROM manutencao.logservico WHERE origem LIKE '%ProcessarRetornoBIApisul200' AND mensagem LIKE '%Unauthorized%'"));
             Assert.Equal(0L, Sql("SELECT (SELECT count(*) FROM biapisul200.smpdinamico) + (SELECT count(*) FROM biapisul200.alerta)"));
+            // A janela que falhou é pedida de novo na próxima execução.
+            Assert.Equal("2024-05-01 00:00:00", Parametro("dataUltimaImportacaoBIApisul200"));
+            Assert.Equal("2024-05-01 00:00:00", Parametro("dataUltimaImportacaoAlertaBIApisul200"));
+
+            Sql("UPDATE public.gerenciadorarisco_configuracao SET usuariogerenciadorarisco = 't'");
+            Sql("UPDATE manutencao.gerenciamentoservico_parametro SET valorparametro = @p0 WHERE nomeparametro LIKE 'dataUltima%'", DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd HH:mm:ss"));
+            new Servico().ExecutarProcedimento();
+
             Assert.Equal(DBNull.Value, Parametro("dataUltimaImportacaoBIApisul200"));
             Assert.Equal(DBNull.Value, Parametro("dataUltimaImportacaoAlertaBIApisul200"));
         }
