@@ -94,6 +94,8 @@ namespace MiveVo.Tests
             Assert.Equal("1000001 1 70,1000002 1 62", Sql("SELECT string_agg(concat_ws(' ', numeroantena, situacaoignicao, velocidade), ',' ORDER BY numeroantena) FROM public.veiculo_posicao"));
             Assert.Equal("101.1000001.11 1.1,101.1000001.13 5.2,101.1000002.12 1.1,101.1000002.14 9.1",
                 Sql("SELECT string_agg(idregistrorastreadora || ' ' || codigocomandomacro, ',' ORDER BY idregistrorastreadora) FROM public.ocorrenciarastreamento"));
+            // O caractere fora da lista (º) vira espaço.
+            Assert.Equal("PARADA N  2 PARA ABASTECIMENTO", Sql("SELECT descricaomensagem FROM public.ocorrenciarastreamento WHERE idregistrorastreadora = '101.1000001.13'"));
             Assert.Equal("504", Sql("SELECT ultimoid FROM rastreamento.fnc_rastreadora_ultimoidretornar(1, 1, @p0, @p1::integer, 1::bigint, 'MAC', 'RET', NULL)", Codigo, IdAutoTrac));
 
             // Depois do marcador não há macro: a segunda execução não traz mensagem alguma.

@@ -476,7 +476,8 @@ namespace Repositorio.Services.MiveVo.AutoTrac
         #region Métodos Auxiliares
         /// <summary>
         /// Returns null for a null or empty message. Otherwise accented letters are replaced one
-        /// for one by position, e.g. "Ação" becomes "Acao".
+        /// for one by position, and then every character not in the list becomes a space, e.g.
+        /// "AÇÃO Nº 2" becomes "ACAO N  2".
         /// </summary>
         private string ValidarMensagem(string pMensagem)
         {
@@ -560,7 +561,7 @@ namespace Repositorio.Services.MiveVo.AutoTrac
             {
                 if (!textoCorrigido.Contains(s[i].ToString()))
                 {
-                    s.Replace(s[i].ToString(), " ");
+                    s = s.Replace(s[i].ToString(), " ");
                 }
             }
             return s;

@@ -1248,7 +1248,7 @@ namespace Repositorio.Services.MiveVo.Sighra
                 // Each character is compared as a one-character string against the allowed list.
                 if (!simbolosPermitidos.Contains(mensagem[i].ToString()))
                 {
-                    mensagem.Replace(mensagem[i].ToString(), " ");
+                    mensagem = mensagem.Replace(mensagem[i].ToString(), " ");
                 }
             }
             #endregion
