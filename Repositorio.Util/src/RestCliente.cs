@@ -594,10 +594,11 @@ namespace Repositorio.Util
             {
                 string responseValue = string.Empty;
 
-                if (response.StatusCode != HttpStatusCode.OK)
+                // Any 2xx code, such as 201 or 204, is a success; another code becomes an
+                // ApplicationException.
+                bool bSucesso = (int)response.StatusCode >= 200 && (int)response.StatusCode <= 299;
+                if (!bSucesso)
                 {
-                    // Any non-200 success code, such as 201 or 204, is turned into an
-                    // ApplicationException.
                     throw new ApplicationException(string.Format("Falha na requisição. HTTP {0}", response.StatusCode));
                 }
 
@@ -612,7 +613,7 @@ namespace Repositorio.Util
                         }
                     }
                 }
-                if (response.StatusCode == HttpStatusCode.OK)
+                if (bSucesso)
                 {
                     resultado.situacao = SituacaoRetorno.OK;
                 }
