@@ -112,7 +112,7 @@ namespace Repositorio.Util
 
         public void upload(String remoteFilePath, String localFilePath)
         {
-            upload(remoteFilePath, File.OpenRead(Path.Combine(caminhoPastaSFtp, localFilePath)));
+            upload(remoteFilePath, File.OpenRead(localFilePath));
         }
 
         public void upload(String remoteFilePath, FileStream fileStream)
