@@ -22,10 +22,11 @@ namespace Repositorio.DAL.Repositorios
         public List<integracaomercadolivre_detalhedocumento> BuscarPendenteDownload(long pIdIntegMercLivre)
         {
             var sql = new StringBuilder();
-            sql.Append("SELECT integracaomercadolivre_detalhedocumento.* ");
+            // Because of the LEFT JOIN, a detail with no document row still yields a result: it
+            // comes back as a new document (id 0) of that detail.
+            sql.Append("SELECT COALESCE(integracaomercadolivre_detalhedocumento.id, 0) AS id, ");
+            sql.Append("manutencao.integracaomercadolivre_detalhe.id AS idintegmerclivredet ");
             sql.Append("FROM manutencao.integracaomercadolivre_detalhe ");
-            // Because of the LEFT JOIN, a detail with no document row still yields a result, with
-            // every column null.
             sql.Append("LEFT JOIN manutencao.integracaomercadolivre_detalhedocumento ");
             sql.Append("ON integracaomercadolivre_detalhedocumento.idintegmerclivredet = manutencao.integracaomercadolivre_detalhe.id ");
             sql.AppendFormat("WHERE manutencao.integracaomercadolivre_detalhe.idintegmerclivre = {0} ",pIdIntegMercLivre);

@@ -58,7 +58,7 @@ namespace Repositorio.Entidades.Repositorios
     public class integracaomercadolivre_detalhe { public long id { get; set; } }
 
     [Table("integracaomercadolivre_detalhedocumento", Schema = "manutencao")]
-    public class integracaomercadolivre_detalhedocumento { public long id { get; set; } }
+    public class integracaomercadolivre_detalhedocumento { public long id { get; set; } public long idintegmerclivredet { get; set; } }
 
     [Table("integracaomotoristamedsegsenior", Schema = "public")]
     public class integracaomotoristamedsegsenior { public long id { get; set; } }
