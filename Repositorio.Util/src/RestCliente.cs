@@ -596,8 +596,7 @@ namespace Repositorio.Util
 
                 // Any 2xx code, such as 201 or 204, is a success; another code becomes an
                 // ApplicationException.
-                bool bSucesso = (int)response.StatusCode >= 200 && (int)response.StatusCode <= 299;
-                if (!bSucesso)
+                if ((int)response.StatusCode < 200 || (int)response.StatusCode > 299)
                 {
                     throw new ApplicationException(string.Format("Falha na requisição. HTTP {0}", response.StatusCode));
                 }
@@ -613,10 +612,7 @@ namespace Repositorio.Util
                         }
                     }
                 }
-                if (bSucesso)
-                {
-                    resultado.situacao = SituacaoRetorno.OK;
-                }
+                resultado.situacao = SituacaoRetorno.OK;
                 resultado.descricaoRetorno = responseValue;
 
                 return resultado;
